@@ -111,7 +111,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                             dtreader.Read();
 
                             GTextNama.Text = dtreader["nama_spek"].ToString();
-                            GComboSatuan.SelectedValue = int.Parse(dtreader["id_satuan"].ToString());
+                            GComboSatuan.SelectedValue = dtreader["id_satuan"].ToString();
                             GTextKet.Text = dtreader["ket"].ToString();
                             GCheckFlg.Checked = dtreader["flg"].ToString() == "N";
                         }

@@ -1,0 +1,13 @@
+using System.Configuration;
+using MySql.Data.MySqlClient;
+
+namespace id.go.torlator.simataruang.Helpers.Interfaces
+{
+    internal abstract class DbConnection
+    {
+        protected MySqlConnection GetDbConnection()
+        {
+            return new MySqlConnection(ConfigurationManager.ConnectionStrings["simataruang"].ConnectionString);
+        }
+    }
+}

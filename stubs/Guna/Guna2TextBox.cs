@@ -1,0 +1,35 @@
+// Stand-in for the Guna.UI2.WinForms control Guna2TextBox.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Guna.UI2.WinForms
+{
+    public class Guna2TextBox : TextBox
+    {
+        private string defaultText = "";
+
+        public bool Animated { get; set; }
+
+        public Color BorderColor { get; set; }
+
+        public int BorderRadius { get; set; }
+
+        public string DefaultText
+        {
+            get { return defaultText; }
+            set
+            {
+                defaultText = value;
+                Text = value;
+            }
+        }
+
+        public string PlaceholderText { get; set; } = "";
+
+        public BorderState HoverState { get; } = new BorderState();
+
+        public BorderState FocusedState { get; } = new BorderState();
+
+        public TextBoxDisabledState DisabledState { get; } = new TextBoxDisabledState();
+    }
+}

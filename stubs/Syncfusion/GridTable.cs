@@ -1,0 +1,35 @@
+// Stand-in for Syncfusion.Windows.Forms.Grid.Grouping.GridTable: the shown records of a GridGroupingControl.
+using Syncfusion.Grouping;
+
+namespace Syncfusion.Windows.Forms.Grid.Grouping
+{
+    public class GridTable
+    {
+        private readonly GridGroupingControl _owner;
+        private int _defaultRecordRowHeight;
+
+        internal GridTable(GridGroupingControl owner)
+        {
+            _owner = owner;
+            SelectedRecords = new SelectedRecordsCollection(owner.GetSelectedRecordCount);
+        }
+
+        // The selected record, or null when no row is selected.
+        public Record CurrentRecord
+        {
+            get { return _owner.GetCurrentRecord(); }
+        }
+
+        public SelectedRecordsCollection SelectedRecords { get; }
+
+        public int DefaultRecordRowHeight
+        {
+            get { return _defaultRecordRowHeight; }
+            set
+            {
+                _defaultRecordRowHeight = value;
+                _owner.SetRecordRowHeight(value);
+            }
+        }
+    }
+}

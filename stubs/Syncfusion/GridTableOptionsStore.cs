@@ -1,0 +1,95 @@
+// Stand-in for Syncfusion.Windows.Forms.Grid.Grouping.GridTableOptionsStore.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Syncfusion.Windows.Forms.Grid.Grouping
+{
+    public class GridTableOptionsStore
+    {
+        private int _captionRowHeight;
+        private int _columnHeaderRowHeight;
+        private int _recordRowHeight;
+        private SelectionMode _listBoxSelectionMode = SelectionMode.One;
+        private bool _showRowHeader;
+        private Color _selectionBackColor = Color.Empty;
+        private Color _selectionTextColor = Color.Empty;
+
+        internal GridTableOptionsStore()
+        {
+        }
+
+        // Called with the name of the property that changed.
+        internal Action<string> Changed;
+
+        public int CaptionRowHeight
+        {
+            get { return _captionRowHeight; }
+            set
+            {
+                _captionRowHeight = value;
+                Changed?.Invoke(nameof(CaptionRowHeight));
+            }
+        }
+
+        public int ColumnHeaderRowHeight
+        {
+            get { return _columnHeaderRowHeight; }
+            set
+            {
+                _columnHeaderRowHeight = value;
+                Changed?.Invoke(nameof(ColumnHeaderRowHeight));
+            }
+        }
+
+        public int RecordRowHeight
+        {
+            get { return _recordRowHeight; }
+            set
+            {
+                _recordRowHeight = value;
+                Changed?.Invoke(nameof(RecordRowHeight));
+            }
+        }
+
+        public SelectionMode ListBoxSelectionMode
+        {
+            get { return _listBoxSelectionMode; }
+            set
+            {
+                _listBoxSelectionMode = value;
+                Changed?.Invoke(nameof(ListBoxSelectionMode));
+            }
+        }
+
+        public bool ShowRowHeader
+        {
+            get { return _showRowHeader; }
+            set
+            {
+                _showRowHeader = value;
+                Changed?.Invoke(nameof(ShowRowHeader));
+            }
+        }
+
+        public Color SelectionBackColor
+        {
+            get { return _selectionBackColor; }
+            set
+            {
+                _selectionBackColor = value;
+                Changed?.Invoke(nameof(SelectionBackColor));
+            }
+        }
+
+        public Color SelectionTextColor
+        {
+            get { return _selectionTextColor; }
+            set
+            {
+                _selectionTextColor = value;
+                Changed?.Invoke(nameof(SelectionTextColor));
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Syncfusion.Windows.Forms.Grid.GridVerticalAlignment.
+namespace Syncfusion.Windows.Forms.Grid
+{
+    public enum GridVerticalAlignment
+    {
+        Top,
+        Middle,
+        Bottom
+    }
+}

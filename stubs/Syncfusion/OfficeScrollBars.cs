@@ -1,0 +1,8 @@
+// Stand-in for Syncfusion.Windows.Forms.OfficeScrollBars (stored only).
+namespace Syncfusion.Windows.Forms
+{
+    public enum OfficeScrollBars
+    {
+        Office2016
+    }
+}

@@ -1,0 +1,205 @@
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
+using id.go.torlator.simataruang.Views.DataEntry;
+using id.go.torlator.simataruang.Views.DataView;
+using SiMATARUANG.Tests.Support;
+using Syncfusion.Windows.Forms.Grid.Grouping;
+using Xunit;
+
+namespace SiMATARUANG.Tests
+{
+    public class MasterDataTests
+    {
+        // Opens the view as MainForm does: an MDI child of the main window.
+        private static T OpenView<T>() where T : Form, new()
+        {
+            var main = new Form { IsMdiContainer = true, Size = new Size(1000, 700) };
+            main.Show();
+            var view = new T { MdiParent = main };
+            view.Show();
+            Ui.Pump();
+            return view;
+        }
+
+        private static GridGroupingControl Grid(Form view) => Ui.Get<GridGroupingControl>(view, "DataGGC");
+
+        private static string[] Column(Form view, string column) =>
+            Ui.Rows(Grid(view)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+
+        private static void SelectRow(Form view, string column, string value) =>
+            Ui.Select(Grid(view), System.Array.IndexOf(Column(view, column), value));
+
+        private static void Type(Control form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
+
+        [Fact]
+        public void KategoriListAddEdit()
+        {
+            Ui.Run(() =>
+            {
+                var view = OpenView<ViewMstKategoriInfra>();
+                Assert.Contains("DRAINASE", Column(view, "Nama Kategori"));
+                Assert.Equal("TIDAK AKTIF", Ui.Rows(Grid(view)).Select("[Nama Kategori] = 'DRAINASE'")[0]["Status"]);
+
+                Ui.OnDialog<DataMstKategoriInfra>(f =>
+                {
+                    Type(f, "GTextNama", "TAMAN KOTA");
+                    Type(f, "GTextKet", "RUANG TERBUKA");
+                    Ui.Click(f, "GButtonSimpan");
+                    Assert.Equal("", Ui.Get<Guna2TextBox>(f, "GTextNama").Text);
+                    f.Close();
+                });
+                Ui.Click(view, "GButtonAdd");
+                Assert.Contains("TAMAN KOTA", Column(view, "Nama Kategori"));
+
+                SelectRow(view, "Nama Kategori", "TAMAN KOTA");
+                Ui.OnDialog<DataMstKategoriInfra>(f =>
+                {
+                    Assert.Equal("RUANG TERBUKA", Ui.Get<Guna2TextBox>(f, "GTextKet").Text);
+                    Type(f, "GTextNama", "TAMAN KOTA BARU");
+                    Ui.Get<Guna2CheckBox>(f, "GCheckFlg").Checked = false;
+                    Ui.Click(f, "GButtonSimpan");
+                });
+                Ui.Click(view, "GButtonEdit");
+                Assert.Empty(Application.OpenForms.OfType<DataMstKategoriInfra>());
+                Assert.Contains("TAMAN KOTA BARU", Column(view, "Nama Kategori"));
+                Assert.Equal("X", Db.Scalar("SELECT flg FROM msinfra_kategori WHERE nama_kategori = 'TAMAN KOTA BARU'"));
+            });
+        }
+
+        [Fact]
+        public void SatuanSavesSimbolWithSuperscript()
+        {
+            Ui.Run(() =>
+            {
+                var view = OpenView<ViewMstSatuanInfra>();
+                Assert.Contains("km", Column(view, "Simbol"));
+
+                Ui.OnDialog<DataMstSatuanInfra>(f =>
+                {
+                    Type(f, "GTextNama", "HEKTOMETER KUBIK");
+                    Type(f, "GTextSingkatan", "hm");
+                    Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex = 2;
+                    Ui.Click(f, "GButtonSimpan");
+                    f.Close();
+                });
+                Ui.Click(view, "GButtonAdd");
+                Assert.Contains("hm³", Column(view, "Simbol"));
+
+                SelectRow(view, "Simbol", "hm³");
+                Ui.OnDialog<DataMstSatuanInfra>(f =>
+                {
+                    Assert.Equal("HEKTOMETER KUBIK", Ui.Get<Guna2TextBox>(f, "GTextNama").Text);
+                    Type(f, "GTextNama", "HEKTOMETER PERSEGI");
+                    Type(f, "GTextSingkatan", "hm");
+                    Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex = 1;
+                    Ui.Click(f, "GButtonSimpan");
+                });
+                Ui.Click(view, "GButtonEdit");
+                Assert.Equal("hm²", Db.Scalar("SELECT simbol FROM msinfra_satuan WHERE nama_satuan = 'HEKTOMETER PERSEGI'"));
+            });
+        }
+
+        [Fact]
+        public void SpesifikasiOffersActiveSatuanAndSaves()
+        {
+            Ui.Run(() =>
+            {
+                var view = OpenView<ViewMstSpekInfra>();
+                Assert.Contains("VOLUME", Column(view, "Nama Spesifikasi"));
+
+                Ui.OnDialog<DataMstSpekInfra>(f =>
+                {
+                    var satuan = Ui.Get<Guna2ComboBox>(f, "GComboSatuan");
+                    var offered = Enumerable.Range(0, satuan.Items.Count).Select(i => satuan.GetItemText(satuan.Items[i])).ToArray();
+                    Assert.Contains("METER - (m)", offered);
+                    Assert.DoesNotContain(offered, o => o.StartsWith("KILOMETER"));
+                    Type(f, "GTextNama", "LEBAR");
+                    satuan.SelectedIndex = System.Array.IndexOf(offered, "METER - (m)");
+                    Ui.Click(f, "GButtonSimpan");
+                    f.Close();
+                });
+                Ui.Click(view, "GButtonAdd");
+                Assert.Contains("LEBAR", Column(view, "Nama Spesifikasi"));
+                Assert.Equal("METER (m)", Ui.Rows(Grid(view)).Select("[Nama Spesifikasi] = 'LEBAR'")[0]["Satuan"]);
+
+                SelectRow(view, "Nama Spesifikasi", "LEBAR");
+                Ui.OnDialog<DataMstSpekInfra>(f =>
+                {
+                    Assert.Equal("METER - (m)", Ui.Get<Guna2ComboBox>(f, "GComboSatuan").Text);
+                    Type(f, "GTextNama", "LEBAR JALAN");
+                    Ui.Click(f, "GButtonSimpan");
+                });
+                Ui.Click(view, "GButtonEdit");
+                Assert.Contains("LEBAR JALAN", Column(view, "Nama Spesifikasi"));
+            });
+        }
+
+        [Fact]
+        public void KontraktorSavesThroughProcedure()
+        {
+            Ui.Run(() =>
+            {
+                var view = OpenView<ViewKontraktor>();
+                Assert.Contains("PT BANGUN NUSA", Column(view, "Nama Kontraktor"));
+
+                Ui.OnDialog<DataKontraktor>(f =>
+                {
+                    Type(f, "GTextNpwp", "111222333444000");
+                    Type(f, "GTextNama", "CV SINAR JAYA");
+                    Type(f, "GTextAlamat", "JL. PAHLAWAN 5");
+                    Type(f, "GTextKota", "TORLATOR");
+                    Ui.Get<Guna2ComboBox>(f, "GComboProvinsi").Text = "SUMATRA UTARA";
+                    Type(f, "GTextKontak", "ANDI");
+                    Type(f, "GTextTelp", "0812345");
+                    Ui.Click(f, "GButtonSimpan");
+                    f.Close();
+                });
+                Ui.Click(view, "GButtonAdd");
+                Assert.Contains("CV SINAR JAYA", Column(view, "Nama Kontraktor"));
+
+                SelectRow(view, "Nama Kontraktor", "CV SINAR JAYA");
+                Ui.OnDialog<DataKontraktor>(f =>
+                {
+                    Assert.Equal("SUMATRA UTARA", Ui.Get<Guna2ComboBox>(f, "GComboProvinsi").Text);
+                    Type(f, "GTextKota", "MEDAN");
+                    Ui.Click(f, "GButtonSimpan");
+                });
+                Ui.Click(view, "GButtonEdit");
+                Assert.Equal("MEDAN", Db.Scalar("SELECT kota FROM kontraktor WHERE nama_kontraktor = 'CV SINAR JAYA'"));
+            });
+        }
+
+        [Theory]
+        [InlineData(typeof(DataMstKategoriInfra), "GTextNama", "msinfra_kategori")]
+        [InlineData(typeof(DataMstSatuanInfra), "GTextSingkatan", "msinfra_satuan")]
+        [InlineData(typeof(DataMstJenisInfra), "GComboUntuk", "msinfra_jenis")]
+        [InlineData(typeof(DataMstSpekInfra), "GComboSatuan", "msinfra_spek")]
+        [InlineData(typeof(DataKontraktor), "GTextNpwp", "kontraktor")]
+        public void RequiredFieldLeftEmptyTurnsRedWarnsAndSavesNothing(System.Type formType, string emptyField, string table)
+        {
+            Ui.Run(() =>
+            {
+                object before = Db.Scalar($"SELECT COUNT(*) FROM {table}");
+                var form = (Form)System.Activator.CreateInstance(formType);
+                form.Show();
+                Ui.Pump();
+                foreach (string field in new[] { "GTextNama", "GTextSingkatan", "GTextNpwp", "GTextAlamat", "GTextKota", "GTextKontak" })
+                {
+                    if (field != emptyField && form.Controls.Find(field, true).Length > 0) Type(form, field, "ISI");
+                }
+
+                Ui.Click(form, "GButtonSimpan");
+
+                Control empty = Ui.Get<Control>(form, emptyField);
+                Assert.Equal(Color.Red, empty.GetType().GetProperty("BorderColor").GetValue(empty));
+                Assert.Contains("Lengkapi data-data yang diberi tanda merah sebelum melanjutkan.", Ui.Messages);
+                Assert.Equal(before, Db.Scalar($"SELECT COUNT(*) FROM {table}"));
+            });
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Syncfusion.Windows.Forms.Grid.Grouping;
+
+namespace SiMATARUANG.Tests.Support
+{
+    // Drives the program's forms as a user does, on one UI thread; message boxes are answered from a timer.
+    internal static class Ui
+    {
+        private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (Action action in Work.GetConsumingEnumerable()) action();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            using var done = new ManualResetEventSlim();
+            Work.Add(() =>
+            {
+                Messages.Clear();
+                Answer = DialogResult.OK;
+                var answerer = new System.Windows.Forms.Timer { Interval = 50 };
+                answerer.Tick += (s, e) => AnswerMessageBoxes();
+                answerer.Start();
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    answerer.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                    done.Set();
+                }
+            });
+            if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI test did not finish");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        private static void AnswerMessageBoxes()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+            {
+                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Messages.Add(text?.GetValue(form) as string ?? form.Text);
+                form.DialogResult = Answer;
+            }
+        }
+
+        // Runs action on the first form of type T that opens (a dialog the program shows modally).
+        public static void OnDialog<T>(Action<T> action) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        public static T Get<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control root, string buttonName)
+        {
+            Get<Button>(root, buttonName).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        public static DataTable Rows(GridGroupingControl grid)
+        {
+            return (DataTable)((BindingSource)grid.DataSource).DataSource;
+        }
+
+        // Selects row index of the grid as a click on it would.
+        public static void Select(GridGroupingControl grid, int index)
+        {
+            var view = grid.Controls.OfType<DataGridView>().Single();
+            view.CurrentCell = view.Rows[index].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
+        }
+    }
+}
