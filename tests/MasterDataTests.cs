@@ -174,6 +174,83 @@ namespace SiMATARUANG.Tests
             });
         }
 
+        private static string Png(int size)
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), $"marker{size}.png");
+            using var bitmap = new Bitmap(size, size);
+            bitmap.Save(fileName, ImageFormat.Png);
+            return fileName;
+        }
+
+        [Fact]
+        public void JenisSavesKategoriColourAndPngMarker()
+        {
+            Ui.Run(() =>
+            {
+                var view = OpenView<ViewMstJenisInfra>();
+                Assert.Contains("GORONG-GORONG", Column(view, "Jenis Infrastruktur"));
+                int colour = 0;
+
+                Ui.OnDialog<DataMstJenisInfra>(f =>
+                {
+                    Type(f, "GTextNama", "LAMPU JALAN");
+                    Ui.Get<Guna2ComboBox>(f, "GComboKategori").Text = "JALAN";
+                    Ui.Get<Guna2ComboBox>(f, "GComboUntuk").SelectedIndex = 1;
+                    Ui.OnColorDialog(3);
+                    Ui.Click(f, "GPanelColor");
+                    colour = Ui.Get<Guna2Panel>(f, "GPanelColor").FillColor.ToArgb();
+                    Ui.OnFileDialog(Png(32));
+                    Ui.Click(f, "GButtonOpen");
+                    Assert.Equal("MARKER32.PNG", Ui.Get<Guna2TextBox>(f, "GTextMarker").Text.ToUpper());
+                    Ui.Click(f, "GButtonSimpan");
+                    f.Close();
+                });
+                Ui.Click(view, "GButtonAdd");
+
+                DataRow row = Db.Row("SELECT id_kategori, peruntukan, warna_garis, icon_marker FROM msinfra_jenis WHERE nama_jenis = 'LAMPU JALAN'");
+                Assert.Equal(1, row["id_kategori"]);
+                Assert.Equal(2, row["peruntukan"]);
+                Assert.Equal(colour, row["warna_garis"]);
+                Assert.NotEqual(Color.FromArgb(110, 111, 164).ToArgb(), colour);
+                Assert.Equal(0x89, ((byte[])row["icon_marker"])[0]);
+                Assert.Equal("TERBATAS", Ui.Rows(Grid(view)).Select("[Jenis Infrastruktur] = 'LAMPU JALAN'")[0]["Peruntukan"]);
+
+                SelectRow(view, "Jenis Infrastruktur", "LAMPU JALAN");
+                Ui.OnDialog<DataMstJenisInfra>(f =>
+                {
+                    Assert.Equal("JALAN", Ui.Get<Guna2ComboBox>(f, "GComboKategori").Text);
+                    Assert.Equal(32, Ui.Get<Guna2PictureBox>(f, "GPictureMarker").Image.Width);
+                    Type(f, "GTextNama", "LAMPU TAMAN");
+                    Ui.Click(f, "GButtonSimpan");
+                });
+                Ui.Click(view, "GButtonEdit");
+                Assert.Contains("LAMPU TAMAN", Column(view, "Jenis Infrastruktur"));
+            });
+        }
+
+        [Theory]
+        [InlineData("jpeg", "Tipe file untuk marker harus dalam format PNG.")]
+        [InlineData("big", "Ukuran gambar tidak boleh lebih dari 36x36 pixels.")]
+        public void JenisRefusesMarkerThatIsNotPngOrTooBig(string kind, string message)
+        {
+            Ui.Run(() =>
+            {
+                string fileName = Png(kind == "big" ? 48 : 16);
+                if (kind == "jpeg")
+                {
+                    using var bitmap = new Bitmap(16, 16);
+                    bitmap.Save(fileName = Path.Combine(Path.GetTempPath(), "notpng.png"), ImageFormat.Jpeg);
+                }
+                var form = new DataMstJenisInfra();
+                form.Show();
+                Ui.OnFileDialog(fileName);
+                Ui.Click(form, "GButtonOpen");
+
+                Assert.Equal(new[] { message }, Ui.Messages);
+                Assert.Null(Ui.Get<Guna2PictureBox>(form, "GPictureMarker").Tag);
+            });
+        }
+
         [Theory]
         [InlineData(typeof(DataMstKategoriInfra), "GTextNama", "msinfra_kategori")]
         [InlineData(typeof(DataMstSatuanInfra), "GTextSingkatan", "msinfra_satuan")]

@@ -81,10 +81,62 @@ namespace SiMATARUANG.Tests.Support
             return (T)root.Controls.Find(name, true).Single();
         }
 
-        public static void Click(Control root, string buttonName)
+        public static void Click(Control root, string controlName)
         {
-            Get<Button>(root, buttonName).PerformClick();
+            Click(Get<Control>(root, controlName));
+        }
+
+        // A click on the control, as the mouse gives it.
+        public static void Click(Control control)
+        {
+            if (control is Button button) button.PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        // Answers the next common dialog (file or colour) that opens, through its own controls.
+        private static void OnCommonDialog<T>(Action<T> action) where T : CommonDialog
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (!(form != null && Field<CommonDialog>(form, "owner") is T dialog)) return;
+                timer.Dispose();
+                action(dialog);
+            };
+            timer.Start();
+        }
+
+        // Types the file name into the next file dialog and presses its Open button.
+        public static void OnFileDialog(string fileName)
+        {
+            OnCommonDialog<FileDialog>(dialog =>
+            {
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        // Clicks the base colour swatch at index in the next colour dialog, then OK; returns nothing until then.
+        public static void OnColorDialog(int index)
+        {
+            OnCommonDialog<ColorDialog>(dialog =>
+            {
+                Control swatches = Field<Control>(dialog, "baseColorControl");
+                Click(Field<Control[]>(swatches, "smallColorControl")[index]);
+                Field<Button>(dialog, "okButton").PerformClick();
+            });
         }
 
         public static void Pump()
