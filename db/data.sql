@@ -1,6 +1,26 @@
 -- SiMATARUANG: data contoh.
 SET NAMES utf8mb4;
 
+INSERT INTO mstbl (TBCOD, TBKEY, TBTXT0, TBTXT1) VALUES
+  ('APP', 'APIURL', 'MAIN', '127.0.0.1:5180'),
+  ('APP', 'APIURL', 'BDC', '127.0.0.1:5180');
+
+-- Kata sandi contoh: "rahasia".
+INSERT INTO pengguna (nik, nama_lengkap, grup, password, flg) VALUES
+  ('1271000000000001', 'ADMINISTRATOR', '0', SHA2('rahasia', 256), 'N'),
+  ('1271000000000002', 'RUDI SURVEYOR', '2', SHA2('rahasia', 256), 'N'),
+  ('1271000000000003', 'SARI PETUGAS', '1', SHA2('rahasia', 256), 'N');
+
+INSERT INTO mskecamatan (nama_kecamatan, flg) VALUES
+  ('TOMOHON UTARA', 'N'),
+  ('TOMOHON SELATAN', 'N');
+
+INSERT INTO mskelurahan (id_kecamatan, nama_kelurahan, flg) VALUES
+  (1, 'KAKASKASEN', 'N'),
+  (1, 'KAYAWU', 'N'),
+  (2, 'WALIAN', 'N'),
+  (2, 'LAHENDONG', 'X');
+
 INSERT INTO msinfra_kategori (nama_kategori, ket, flg) VALUES
   ('JALAN', 'JALAN KABUPATEN', 'N'),
   ('JEMBATAN', 'JEMBATAN KABUPATEN', 'N'),
@@ -25,3 +45,9 @@ INSERT INTO msinfra_jenis (nama_jenis, id_kategori, peruntukan, warna_garis, ico
 INSERT INTO kontraktor (no_npwp, nama_kontraktor, alamat, kota, provinsi, no_telp, email, pic, ket, flg) VALUES
   ('012345678901000', 'CV KARYA MANDIRI', 'JL. MERDEKA NO. 1', 'TORLATOR', 'SUMATRA UTARA', '0631123456', 'karya@example.com', 'BUDI', '', 'N'),
   ('098765432109000', 'PT BANGUN NUSA', 'JL. SUDIRMAN NO. 9', 'MEDAN', 'SUMATRA UTARA', '061777888', 'bangun@example.com', 'SITI', 'TIDAK AKTIF', 'X');
+
+INSERT INTO infrastruktur (id_jenis, nama_infra, alamat_lengkap, no_telp, id_kelurahan, no_rw, no_rt, gps_lat, gps_lng, foto_cover, flg) VALUES
+  (1, 'JALAN RAYA KAKASKASEN', 'JL. RAYA KAKASKASEN', NULL, 1, '01', '02', 1.4494297, 125.1869318, NULL, 'N'),
+  (2, 'JEMBATAN KAYAWU', 'JL. KAYAWU', '0431123', 2, '03', '01', 1.4521000, 125.1902000, NULL, 'N'),
+  (1, 'JALAN WALIAN', 'JL. WALIAN', NULL, 3, '02', '04', 1.4460000, 125.1835000, NULL, 'N'),
+  (2, 'JEMBATAN LAMA', 'JL. LAMA', NULL, 3, '01', '01', 1.4470000, 125.1850000, NULL, 'X');

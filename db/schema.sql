@@ -57,6 +57,43 @@ CREATE TABLE kontraktor (
   flg CHAR(1) NOT NULL DEFAULT 'N'
 );
 
+CREATE TABLE pengguna (
+  id_user INT AUTO_INCREMENT PRIMARY KEY,
+  nik VARCHAR(20) NOT NULL UNIQUE,
+  nama_lengkap VARCHAR(100) NOT NULL,
+  grup CHAR(1) NULL,
+  password CHAR(64) NOT NULL,
+  flg CHAR(1) NOT NULL DEFAULT 'N'
+);
+
+CREATE TABLE mskecamatan (
+  id_kecamatan INT AUTO_INCREMENT PRIMARY KEY,
+  nama_kecamatan VARCHAR(100) NOT NULL,
+  flg CHAR(1) NOT NULL DEFAULT 'N'
+);
+
+CREATE TABLE mskelurahan (
+  id_kelurahan INT AUTO_INCREMENT PRIMARY KEY,
+  id_kecamatan INT NOT NULL,
+  nama_kelurahan VARCHAR(100) NOT NULL,
+  flg CHAR(1) NOT NULL DEFAULT 'N'
+);
+
+CREATE TABLE infrastruktur (
+  id_infra INT AUTO_INCREMENT PRIMARY KEY,
+  id_jenis INT NOT NULL,
+  nama_infra VARCHAR(150) NOT NULL,
+  alamat_lengkap VARCHAR(255) NOT NULL,
+  no_telp VARCHAR(20) NULL,
+  id_kelurahan INT NOT NULL,
+  no_rw VARCHAR(3) NOT NULL,
+  no_rt VARCHAR(3) NOT NULL,
+  gps_lat DECIMAL(10,7) NOT NULL,
+  gps_lng DECIMAL(10,7) NOT NULL,
+  foto_cover VARCHAR(100) NULL,
+  flg CHAR(1) NOT NULL DEFAULT 'N'
+);
+
 DELIMITER //
 
 -- JenisOp '1' menambah, '2' mengubah data kontraktor.
@@ -73,6 +110,34 @@ BEGIN
       provinsi = NamaProv, no_telp = NoTelp, email = AlamatEmail, pic = NamaPic, ket = Keterangan
     WHERE id_kontraktor = IdKontraktor;
   END IF;
+END //
+
+-- JenisOp '1' menambah, '2' mengubah data infrastruktur; foto cover lama tetap bila tidak ada yang baru.
+CREATE PROCEDURE SaveInfrastruktur(
+  IN JenisOp CHAR(1), IN IdInfra INT, IN IdJenis INT, IN NamaInfra VARCHAR(150), IN AlamatLengkap VARCHAR(255),
+  IN NoTelp VARCHAR(20), IN IdKelurahan INT, IN NoRW VARCHAR(3), IN NoRT VARCHAR(3), IN GpsLat DECIMAL(10,7),
+  IN GpsLng DECIMAL(10,7), IN FotoCover VARCHAR(100))
+BEGIN
+  IF JenisOp = '1' THEN
+    INSERT INTO infrastruktur (id_jenis, nama_infra, alamat_lengkap, no_telp, id_kelurahan, no_rw, no_rt, gps_lat, gps_lng, foto_cover, flg)
+    VALUES (IdJenis, NamaInfra, AlamatLengkap, NoTelp, IdKelurahan, NoRW, NoRT, GpsLat, GpsLng, NULLIF(FotoCover, ''), 'N');
+  ELSE
+    UPDATE infrastruktur SET id_jenis = IdJenis, nama_infra = NamaInfra, alamat_lengkap = AlamatLengkap, no_telp = NoTelp,
+      id_kelurahan = IdKelurahan, no_rw = NoRW, no_rt = NoRT, gps_lat = GpsLat, gps_lng = GpsLng,
+      foto_cover = IF(FotoCover = '', foto_cover, FotoCover)
+    WHERE id_infra = IdInfra;
+  END IF;
+END //
+
+-- Isi combobox (DatabaseHelper.FillCombo): kolom 1 teks, kolom 2 nilai.
+CREATE PROCEDURE sp_list_combobox(IN p_jenis VARCHAR(30), IN p_parm1 VARCHAR(50), IN p_parm2 VARCHAR(50))
+BEGIN
+  CASE p_jenis
+    WHEN 'JENIS_INFRA' THEN
+      SELECT nama_jenis, id_jenis FROM msinfra_jenis WHERE flg = 'N' ORDER BY nama_jenis;
+    WHEN 'KELURAHAN' THEN
+      SELECT nama_kelurahan, id_kelurahan FROM mskelurahan WHERE flg = 'N' ORDER BY nama_kelurahan;
+  END CASE;
 END //
 
 DELIMITER ;

@@ -15,58 +15,37 @@ namespace SiMATARUANG.Tests
 {
     public class MasterDataTests
     {
-        // Opens the view as MainForm does: an MDI child of the main window.
-        private static T OpenView<T>() where T : Form, new()
-        {
-            var main = new Form { IsMdiContainer = true, Size = new Size(1000, 700) };
-            main.Show();
-            var view = new T { MdiParent = main };
-            view.Show();
-            Ui.Pump();
-            return view;
-        }
-
-        private static GridGroupingControl Grid(Form view) => Ui.Get<GridGroupingControl>(view, "DataGGC");
-
-        private static string[] Column(Form view, string column) =>
-            Ui.Rows(Grid(view)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
-
-        private static void SelectRow(Form view, string column, string value) =>
-            Ui.Select(Grid(view), System.Array.IndexOf(Column(view, column), value));
-
-        private static void Type(Control form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
-
         [Fact]
         public void KategoriListAddEdit()
         {
             Ui.Run(() =>
             {
-                var view = OpenView<ViewMstKategoriInfra>();
-                Assert.Contains("DRAINASE", Column(view, "Nama Kategori"));
-                Assert.Equal("TIDAK AKTIF", Ui.Rows(Grid(view)).Select("[Nama Kategori] = 'DRAINASE'")[0]["Status"]);
+                var view = Screens.OpenView<ViewMstKategoriInfra>();
+                Assert.Contains("DRAINASE", Screens.Column(view, "Nama Kategori"));
+                Assert.Equal("TIDAK AKTIF", Ui.Rows(Screens.Grid(view)).Select("[Nama Kategori] = 'DRAINASE'")[0]["Status"]);
 
                 Ui.OnDialog<DataMstKategoriInfra>(f =>
                 {
-                    Type(f, "GTextNama", "TAMAN KOTA");
-                    Type(f, "GTextKet", "RUANG TERBUKA");
+                    Screens.Type(f, "GTextNama", "TAMAN KOTA");
+                    Screens.Type(f, "GTextKet", "RUANG TERBUKA");
                     Ui.Click(f, "GButtonSimpan");
                     Assert.Equal("", Ui.Get<Guna2TextBox>(f, "GTextNama").Text);
                     f.Close();
                 });
                 Ui.Click(view, "GButtonAdd");
-                Assert.Contains("TAMAN KOTA", Column(view, "Nama Kategori"));
+                Assert.Contains("TAMAN KOTA", Screens.Column(view, "Nama Kategori"));
 
-                SelectRow(view, "Nama Kategori", "TAMAN KOTA");
+                Screens.SelectRow(view, "Nama Kategori", "TAMAN KOTA");
                 Ui.OnDialog<DataMstKategoriInfra>(f =>
                 {
                     Assert.Equal("RUANG TERBUKA", Ui.Get<Guna2TextBox>(f, "GTextKet").Text);
-                    Type(f, "GTextNama", "TAMAN KOTA BARU");
+                    Screens.Type(f, "GTextNama", "TAMAN KOTA BARU");
                     Ui.Get<Guna2CheckBox>(f, "GCheckFlg").Checked = false;
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
                 Assert.Empty(Application.OpenForms.OfType<DataMstKategoriInfra>());
-                Assert.Contains("TAMAN KOTA BARU", Column(view, "Nama Kategori"));
+                Assert.Contains("TAMAN KOTA BARU", Screens.Column(view, "Nama Kategori"));
                 Assert.Equal("X", Db.Scalar("SELECT flg FROM msinfra_kategori WHERE nama_kategori = 'TAMAN KOTA BARU'"));
             });
         }
@@ -76,26 +55,26 @@ namespace SiMATARUANG.Tests
         {
             Ui.Run(() =>
             {
-                var view = OpenView<ViewMstSatuanInfra>();
-                Assert.Contains("km", Column(view, "Simbol"));
+                var view = Screens.OpenView<ViewMstSatuanInfra>();
+                Assert.Contains("km", Screens.Column(view, "Simbol"));
 
                 Ui.OnDialog<DataMstSatuanInfra>(f =>
                 {
-                    Type(f, "GTextNama", "HEKTOMETER KUBIK");
-                    Type(f, "GTextSingkatan", "hm");
+                    Screens.Type(f, "GTextNama", "HEKTOMETER KUBIK");
+                    Screens.Type(f, "GTextSingkatan", "hm");
                     Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex = 2;
                     Ui.Click(f, "GButtonSimpan");
                     f.Close();
                 });
                 Ui.Click(view, "GButtonAdd");
-                Assert.Contains("hm³", Column(view, "Simbol"));
+                Assert.Contains("hm³", Screens.Column(view, "Simbol"));
 
-                SelectRow(view, "Simbol", "hm³");
+                Screens.SelectRow(view, "Simbol", "hm³");
                 Ui.OnDialog<DataMstSatuanInfra>(f =>
                 {
                     Assert.Equal("HEKTOMETER KUBIK", Ui.Get<Guna2TextBox>(f, "GTextNama").Text);
-                    Type(f, "GTextNama", "HEKTOMETER PERSEGI");
-                    Type(f, "GTextSingkatan", "hm");
+                    Screens.Type(f, "GTextNama", "HEKTOMETER PERSEGI");
+                    Screens.Type(f, "GTextSingkatan", "hm");
                     Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex = 1;
                     Ui.Click(f, "GButtonSimpan");
                 });
@@ -109,8 +88,8 @@ namespace SiMATARUANG.Tests
         {
             Ui.Run(() =>
             {
-                var view = OpenView<ViewMstSpekInfra>();
-                Assert.Contains("VOLUME", Column(view, "Nama Spesifikasi"));
+                var view = Screens.OpenView<ViewMstSpekInfra>();
+                Assert.Contains("VOLUME", Screens.Column(view, "Nama Spesifikasi"));
 
                 Ui.OnDialog<DataMstSpekInfra>(f =>
                 {
@@ -118,24 +97,24 @@ namespace SiMATARUANG.Tests
                     var offered = Enumerable.Range(0, satuan.Items.Count).Select(i => satuan.GetItemText(satuan.Items[i])).ToArray();
                     Assert.Contains("METER - (m)", offered);
                     Assert.DoesNotContain(offered, o => o.StartsWith("KILOMETER"));
-                    Type(f, "GTextNama", "LEBAR");
+                    Screens.Type(f, "GTextNama", "LEBAR");
                     satuan.SelectedIndex = System.Array.IndexOf(offered, "METER - (m)");
                     Ui.Click(f, "GButtonSimpan");
                     f.Close();
                 });
                 Ui.Click(view, "GButtonAdd");
-                Assert.Contains("LEBAR", Column(view, "Nama Spesifikasi"));
-                Assert.Equal("METER (m)", Ui.Rows(Grid(view)).Select("[Nama Spesifikasi] = 'LEBAR'")[0]["Satuan"]);
+                Assert.Contains("LEBAR", Screens.Column(view, "Nama Spesifikasi"));
+                Assert.Equal("METER (m)", Ui.Rows(Screens.Grid(view)).Select("[Nama Spesifikasi] = 'LEBAR'")[0]["Satuan"]);
 
-                SelectRow(view, "Nama Spesifikasi", "LEBAR");
+                Screens.SelectRow(view, "Nama Spesifikasi", "LEBAR");
                 Ui.OnDialog<DataMstSpekInfra>(f =>
                 {
                     Assert.Equal("METER - (m)", Ui.Get<Guna2ComboBox>(f, "GComboSatuan").Text);
-                    Type(f, "GTextNama", "LEBAR JALAN");
+                    Screens.Type(f, "GTextNama", "LEBAR JALAN");
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
-                Assert.Contains("LEBAR JALAN", Column(view, "Nama Spesifikasi"));
+                Assert.Contains("LEBAR JALAN", Screens.Column(view, "Nama Spesifikasi"));
             });
         }
 
@@ -144,29 +123,29 @@ namespace SiMATARUANG.Tests
         {
             Ui.Run(() =>
             {
-                var view = OpenView<ViewKontraktor>();
-                Assert.Contains("PT BANGUN NUSA", Column(view, "Nama Kontraktor"));
+                var view = Screens.OpenView<ViewKontraktor>();
+                Assert.Contains("PT BANGUN NUSA", Screens.Column(view, "Nama Kontraktor"));
 
                 Ui.OnDialog<DataKontraktor>(f =>
                 {
-                    Type(f, "GTextNpwp", "111222333444000");
-                    Type(f, "GTextNama", "CV SINAR JAYA");
-                    Type(f, "GTextAlamat", "JL. PAHLAWAN 5");
-                    Type(f, "GTextKota", "TORLATOR");
+                    Screens.Type(f, "GTextNpwp", "111222333444000");
+                    Screens.Type(f, "GTextNama", "CV SINAR JAYA");
+                    Screens.Type(f, "GTextAlamat", "JL. PAHLAWAN 5");
+                    Screens.Type(f, "GTextKota", "TORLATOR");
                     Ui.Get<Guna2ComboBox>(f, "GComboProvinsi").Text = "SUMATRA UTARA";
-                    Type(f, "GTextKontak", "ANDI");
-                    Type(f, "GTextTelp", "0812345");
+                    Screens.Type(f, "GTextKontak", "ANDI");
+                    Screens.Type(f, "GTextTelp", "0812345");
                     Ui.Click(f, "GButtonSimpan");
                     f.Close();
                 });
                 Ui.Click(view, "GButtonAdd");
-                Assert.Contains("CV SINAR JAYA", Column(view, "Nama Kontraktor"));
+                Assert.Contains("CV SINAR JAYA", Screens.Column(view, "Nama Kontraktor"));
 
-                SelectRow(view, "Nama Kontraktor", "CV SINAR JAYA");
+                Screens.SelectRow(view, "Nama Kontraktor", "CV SINAR JAYA");
                 Ui.OnDialog<DataKontraktor>(f =>
                 {
                     Assert.Equal("SUMATRA UTARA", Ui.Get<Guna2ComboBox>(f, "GComboProvinsi").Text);
-                    Type(f, "GTextKota", "MEDAN");
+                    Screens.Type(f, "GTextKota", "MEDAN");
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
@@ -187,13 +166,13 @@ namespace SiMATARUANG.Tests
         {
             Ui.Run(() =>
             {
-                var view = OpenView<ViewMstJenisInfra>();
-                Assert.Contains("GORONG-GORONG", Column(view, "Jenis Infrastruktur"));
+                var view = Screens.OpenView<ViewMstJenisInfra>();
+                Assert.Contains("GORONG-GORONG", Screens.Column(view, "Jenis Infrastruktur"));
                 int colour = 0;
 
                 Ui.OnDialog<DataMstJenisInfra>(f =>
                 {
-                    Type(f, "GTextNama", "LAMPU JALAN");
+                    Screens.Type(f, "GTextNama", "LAMPU JALAN");
                     Ui.Get<Guna2ComboBox>(f, "GComboKategori").Text = "JALAN";
                     Ui.Get<Guna2ComboBox>(f, "GComboUntuk").SelectedIndex = 1;
                     Ui.OnColorDialog(3);
@@ -213,18 +192,18 @@ namespace SiMATARUANG.Tests
                 Assert.Equal(colour, row["warna_garis"]);
                 Assert.NotEqual(Color.FromArgb(110, 111, 164).ToArgb(), colour);
                 Assert.Equal(0x89, ((byte[])row["icon_marker"])[0]);
-                Assert.Equal("TERBATAS", Ui.Rows(Grid(view)).Select("[Jenis Infrastruktur] = 'LAMPU JALAN'")[0]["Peruntukan"]);
+                Assert.Equal("TERBATAS", Ui.Rows(Screens.Grid(view)).Select("[Jenis Infrastruktur] = 'LAMPU JALAN'")[0]["Peruntukan"]);
 
-                SelectRow(view, "Jenis Infrastruktur", "LAMPU JALAN");
+                Screens.SelectRow(view, "Jenis Infrastruktur", "LAMPU JALAN");
                 Ui.OnDialog<DataMstJenisInfra>(f =>
                 {
                     Assert.Equal("JALAN", Ui.Get<Guna2ComboBox>(f, "GComboKategori").Text);
                     Assert.Equal(32, Ui.Get<Guna2PictureBox>(f, "GPictureMarker").Image.Width);
-                    Type(f, "GTextNama", "LAMPU TAMAN");
+                    Screens.Type(f, "GTextNama", "LAMPU TAMAN");
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
-                Assert.Contains("LAMPU TAMAN", Column(view, "Jenis Infrastruktur"));
+                Assert.Contains("LAMPU TAMAN", Screens.Column(view, "Jenis Infrastruktur"));
             });
         }
 
@@ -267,7 +246,7 @@ namespace SiMATARUANG.Tests
                 Ui.Pump();
                 foreach (string field in new[] { "GTextNama", "GTextSingkatan", "GTextNpwp", "GTextAlamat", "GTextKota", "GTextKontak" })
                 {
-                    if (field != emptyField && form.Controls.Find(field, true).Length > 0) Type(form, field, "ISI");
+                    if (field != emptyField && form.Controls.Find(field, true).Length > 0) Screens.Type(form, field, "ISI");
                 }
 
                 Ui.Click(form, "GButtonSimpan");

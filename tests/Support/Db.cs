@@ -21,12 +21,26 @@ namespace SiMATARUANG.Tests.Support
             return cmd.ExecuteScalar();
         }
 
-        public static DataRow Row(string sql)
+        public static void Execute(string sql, object value = null)
+        {
+            using MySqlConnection conn = Open();
+            using var cmd = new MySqlCommand(sql, conn);
+            cmd.Parameters.AddWithValue("@value", value);
+            cmd.ExecuteNonQuery();
+        }
+
+        public static DataTable Table(string sql)
         {
             using MySqlConnection conn = Open();
             using var cmd = new MySqlCommand(sql, conn);
             var table = new DataTable();
             table.Load(cmd.ExecuteReader());
+            return table;
+        }
+
+        public static DataRow Row(string sql)
+        {
+            DataTable table = Table(sql);
             return table.Rows.Count > 0 ? table.Rows[0] : null;
         }
     }

@@ -16,6 +16,7 @@ namespace SiMATARUANG.Tests.Support
     {
         private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
         public static readonly List<string> Messages = new List<string>();
+        private static readonly List<Exception> Errors = new List<Exception>();
         public static DialogResult Answer = DialogResult.OK;
 
         static Ui()
@@ -25,6 +26,7 @@ namespace SiMATARUANG.Tests.Support
                 foreach (Action action in Work.GetConsumingEnumerable()) action();
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
+            Application.ThreadException += (s, e) => { if (!IsOpenFailure(e.Exception)) Errors.Add(e.Exception); };
             thread.Start();
         }
 
@@ -35,11 +37,16 @@ namespace SiMATARUANG.Tests.Support
             Work.Add(() =>
             {
                 Messages.Clear();
+                Errors.Clear();
                 Answer = DialogResult.OK;
                 var answerer = new System.Windows.Forms.Timer { Interval = 50 };
                 answerer.Tick += (s, e) => AnswerMessageBoxes();
                 answerer.Start();
-                try { body(); }
+                try
+                {
+                    body();
+                    if (Errors.Count > 0) throw Errors[0];
+                }
                 catch (Exception ex) { error = ex; }
                 finally
                 {
@@ -51,6 +58,11 @@ namespace SiMATARUANG.Tests.Support
             if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI test did not finish");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
+
+        // Mono 6.8 cannot hand a document to xdg-open (Process.Start(file) throws Win32Exception there):
+        // the program got as far as opening the file, which is what a test of it can see.
+        private static bool IsOpenFailure(Exception ex) =>
+            ex is System.ComponentModel.Win32Exception && ex.StackTrace.Contains("System.Diagnostics.Process.Start");
 
         private static void AnswerMessageBoxes()
         {
@@ -89,8 +101,14 @@ namespace SiMATARUANG.Tests.Support
         // A click on the control, as the mouse gives it.
         public static void Click(Control control)
         {
-            if (control is Button button) button.PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            try
+            {
+                if (control is Button button) button.PerformClick();
+                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            }
+            catch (Exception ex) when (IsOpenFailure(ex.InnerException ?? ex))
+            {
+            }
             Application.DoEvents();
         }
 
@@ -137,6 +155,18 @@ namespace SiMATARUANG.Tests.Support
                 Click(Field<Control[]>(swatches, "smallColorControl")[index]);
                 Field<Button>(dialog, "okButton").PerformClick();
             });
+        }
+
+        // Lets the program finish async work (a save that awaits the REST server) until done holds.
+        public static void WaitFor(Func<bool> done)
+        {
+            var until = DateTime.Now.AddSeconds(15);
+            while (!done())
+            {
+                if (DateTime.Now > until) throw new TimeoutException("condition not reached");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         public static void Pump()

@@ -13,8 +13,8 @@ namespace id.go.torlator.simataruang.Views.DataView
     // Tampilan daftar data (MDI child): judul, tabel dan tombol Tambah / Ubah / Refresh.
     public partial class ViewBase : Form
     {
-        private readonly DatabaseHelper _dbHelper = new DatabaseHelper();
-        private readonly NotifHelper _notifHelper = new NotifHelper();
+        private protected readonly DatabaseHelper _dbHelper = new DatabaseHelper();
+        private protected readonly NotifHelper _notifHelper = new NotifHelper();
         private readonly BindingSource _bindData = new BindingSource();
         protected int _dataId;
 
@@ -36,6 +36,7 @@ namespace id.go.torlator.simataruang.Views.DataView
         protected virtual string SqlString => string.Empty;
         protected virtual string IdColumn => string.Empty;
         protected virtual string NamaData => string.Empty;
+        protected virtual string[] HiddenColumns => new[] { IdColumn };
 
         // Form isian untuk data baru (isNewData) atau data dengan id terpilih.
         protected virtual Form CreateDataForm(bool isNewData, int dataId) => null;
@@ -57,7 +58,7 @@ namespace id.go.torlator.simataruang.Views.DataView
 
                 DataGGC.DataSource = _bindData;
                 DataGGC.GridGroupDropArea.DragColumnHeaderText = $"Data {NamaData} [ Total: {dt.Rows.Count} ]. Tarik judul kolom ke area ini untuk grup.";
-                DataGGC.TableDescriptor.VisibleColumns.Remove(IdColumn);
+                foreach (string column in HiddenColumns) DataGGC.TableDescriptor.VisibleColumns.Remove(column);
                 DataGridHelper.FormatTable(DataGGC, true, "[Status] = 'TIDAK AKTIF'", Color.Gray);
                 DataGGC.Visible = dt.Rows.Count > 0;
                 GButtonEdit.Enabled = dt.Rows.Count > 0;
@@ -70,17 +71,21 @@ namespace id.go.torlator.simataruang.Views.DataView
 
         private void OpenDataForm(bool isNewData)
         {
-            if (!isNewData && _dataId == 0)
-            {
-                _notifHelper.MsgBoxWarning($"Pilih data {NamaData.ToLower()} yang akan diubah terlebih dahulu.", "");
-                DataGGC.Focus();
-                return;
-            }
+            if (!isNewData && !IsDataSelected("diubah")) return;
 
             // Pemilik diset langsung: di Mono, ShowDialog(this) dari MDI child menjadikan MDI parent pemiliknya.
             using Form dataForm = CreateDataForm(isNewData, _dataId);
             dataForm.Owner = this;
             dataForm.ShowDialog();
+        }
+
+        private protected bool IsDataSelected(string tindakan)
+        {
+            if (_dataId != 0) return true;
+
+            _notifHelper.MsgBoxWarning($"Pilih data {NamaData.ToLower()} yang akan {tindakan} terlebih dahulu.", "");
+            DataGGC.Focus();
+            return false;
         }
 
         private void ViewBase_Load(object sender, EventArgs e)

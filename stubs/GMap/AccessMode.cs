@@ -1,0 +1,8 @@
+// Stand-in for the GMap.NET enum AccessMode.
+namespace GMap.NET
+{
+    public enum AccessMode
+    {
+        ServerAndCache,
+    }
+}

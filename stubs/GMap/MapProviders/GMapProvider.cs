@@ -1,0 +1,13 @@
+// Stand-in for the GMap.NET.MapProviders class GMapProvider.
+namespace GMap.NET.MapProviders
+{
+    public abstract class GMapProvider
+    {
+        internal GMapProvider()
+        {
+        }
+
+        // Drawn in a corner of the map.
+        public abstract string Name { get; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for the GMap.NET.WindowsForms.Markers class GMarkerGoogle.
+using System.Drawing;
+
+namespace GMap.NET.WindowsForms.Markers
+{
+    public class GMarkerGoogle : GMapMarker
+    {
+        private readonly Bitmap bitmap;
+
+        public GMarkerGoogle(PointLatLng p, Bitmap bitmap)
+            : base(p)
+        {
+            this.bitmap = bitmap;
+        }
+
+        internal override Size Size
+        {
+            get { return bitmap != null ? bitmap.Size : new Size(16, 16); }
+        }
+
+        internal override void Draw(Graphics g, Rectangle bounds)
+        {
+            if (bitmap != null)
+            {
+                g.DrawImage(bitmap, bounds);
+                return;
+            }
+            g.FillEllipse(Brushes.Red, bounds);
+            g.DrawEllipse(Pens.DarkRed, bounds);
+        }
+    }
+}

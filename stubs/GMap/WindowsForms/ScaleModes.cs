@@ -1,0 +1,8 @@
+// Stand-in for the GMap.NET.WindowsForms enum ScaleModes.
+namespace GMap.NET.WindowsForms
+{
+    public enum ScaleModes
+    {
+        Integer,
+    }
+}

@@ -1,0 +1,46 @@
+// Stand-in for SiMATARUANG's MAIN and BDC REST servers: the MAIN server's infrastructure files,
+// called by src/RestApi/RestHelper.cs (RestSharp 108). Files live under <storage>/cover/<JenisInfra>/.
+//   POST /api/infra/uploadcover    multipart: JenisInfra, file FromFile -> 200 "<new name>" (JSON string)
+//   POST /api/infra/deletecover    form: JenisInfra, NamaFile           -> 200 | 404
+//   POST /api/infra/downloadcover  JSON {jenisInfra, namaFile}          -> 200 bytes | 404
+// Further groups (survey files, BDC requests and chat, the update XML) go in files of their own
+// in the same style: a Map... extension called from Program.cs, names checked through Storage.
+namespace RestServer;
+
+internal static class InfraEndpoints
+{
+    public static void MapInfra(this IEndpointRouteBuilder app)
+    {
+        var infra = app.MapGroup("/api/infra");
+        infra.MapPost("/uploadcover", UploadCover);
+        infra.MapPost("/deletecover", DeleteCover);
+        infra.MapPost("/downloadcover", DownloadCover);
+    }
+
+    private static async Task<IResult> UploadCover(HttpRequest request, Storage storage)
+    {
+        var form = await ReadForm(request);
+        var file = form?.Files["FromFile"];
+        if (form is null || file is null) return Results.BadRequest("File tidak ada.");
+
+        var name = await storage.SaveNewAsync(file, "cover", form["JenisInfra"]);
+        return name is null ? Results.BadRequest("Jenis infrastruktur tidak valid.") : Results.Json(name);
+    }
+
+    private static async Task<IResult> DeleteCover(HttpRequest request, Storage storage)
+    {
+        var form = await ReadForm(request);
+        if (form is null) return Results.BadRequest("Data tidak ada.");
+        return storage.Delete("cover", form["JenisInfra"], form["NamaFile"]);
+    }
+
+    // RestHelper mengirim permintaan yang sama dua kali (ExecutePostAsync lalu DownloadDataAsync).
+    private static IResult DownloadCover(CoverRequest body, Storage storage) =>
+        storage.Send("cover", body.JenisInfra, body.NamaFile);
+
+    private record CoverRequest(string? JenisInfra, string? NamaFile);
+
+    // Form multipart atau x-www-form-urlencoded; null bila body bukan form.
+    internal static async Task<IFormCollection?> ReadForm(HttpRequest request) =>
+        request.HasFormContentType ? await request.ReadFormAsync() : null;
+}

@@ -1,0 +1,33 @@
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Syncfusion.Windows.Forms.Grid.Grouping;
+
+namespace SiMATARUANG.Tests.Support
+{
+    // The program's list views as a user meets them.
+    internal static class Screens
+    {
+        // Opens the view as MainForm does: an MDI child of the main window.
+        public static T OpenView<T>() where T : Form, new()
+        {
+            var main = new Form { IsMdiContainer = true, Size = new Size(1000, 700) };
+            main.Show();
+            var view = new T { MdiParent = main };
+            view.Show();
+            Ui.Pump();
+            return view;
+        }
+
+        public static GridGroupingControl Grid(Form view) => Ui.Get<GridGroupingControl>(view, "DataGGC");
+
+        public static string[] Column(Form view, string column) =>
+            Ui.Rows(Grid(view)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+
+        public static void SelectRow(Form view, string column, string value) =>
+            Ui.Select(Grid(view), System.Array.IndexOf(Column(view, column), value));
+
+        public static void Type(Control form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
+    }
+}
