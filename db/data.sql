@@ -51,3 +51,25 @@ INSERT INTO infrastruktur (id_jenis, nama_infra, alamat_lengkap, no_telp, id_kel
   (2, 'JEMBATAN KAYAWU', 'JL. KAYAWU', '0431123', 2, '03', '01', 1.4521000, 125.1902000, NULL, 'N'),
   (1, 'JALAN WALIAN', 'JL. WALIAN', NULL, 3, '02', '04', 1.4460000, 125.1835000, NULL, 'N'),
   (2, 'JEMBATAN LAMA', 'JL. LAMA', NULL, 3, '01', '01', 1.4470000, 125.1850000, NULL, 'X');
+
+-- Proyek tidak punya form isian di program: datanya dari sini.
+INSERT INTO proyek (nama_proyek, id_kontraktor, tahun, nilai_kontrak, status, gps_tipe, flg) VALUES
+  ('PELEBARAN JALAN KAKASKASEN', 1, 2026, 1250000000, 'BERJALAN', '2', 'N'),
+  ('TAMAN KOTA WALIAN', 2, 2026, 850000000, 'BERJALAN', '-', 'N'),
+  ('REHAB JEMBATAN KAYAWU', 1, 2025, 500000000, 'SELESAI', '1', 'N');
+
+INSERT INTO proyek_mapping (id_proyek, gps_lat, gps_lng, ket) VALUES
+  (1, 1.4494297, 125.1869318, 'TITIK AWAL'),
+  (1, 1.4510000, 125.1880000, 'TITIK AKHIR'),
+  (3, 1.4520000, 125.1900000, 'SUDUT 1'),
+  (3, 1.4522000, 125.1904000, 'SUDUT 2'),
+  (3, 1.4518000, 125.1905000, 'SUDUT 3');
+
+INSERT INTO proyek_spek (id_proyek, id_msspek, spek_num, spek_text, ket) VALUES
+  (1, 1, 1200, NULL, 'PANJANG RUAS');
+
+INSERT INTO survei_infra (tanggal, id_infra, kondisi, id_user, gps_lat, gps_lng, ket) VALUES
+  ('2026-11-02 09:00:00', 2, 4, 2, 1.4521000, 125.1902000, 'RETAK PADA LANTAI JEMBATAN');
+
+INSERT INTO survei_proyek (tanggal, id_proyek, capaian, hari_total, id_user, gps_lat, gps_lng, ket) VALUES
+  ('2026-11-05 10:00:00', 1, 40, 30, 2, 1.4500000, 125.1870000, 'PENGERASAN SELESAI');

@@ -94,6 +94,65 @@ CREATE TABLE infrastruktur (
   flg CHAR(1) NOT NULL DEFAULT 'N'
 );
 
+CREATE TABLE proyek (
+  id_proyek INT AUTO_INCREMENT PRIMARY KEY,
+  nama_proyek VARCHAR(150) NOT NULL,
+  id_kontraktor INT NULL,
+  tahun SMALLINT NOT NULL,
+  nilai_kontrak DECIMAL(15,2) NOT NULL DEFAULT 0,
+  status VARCHAR(20) NOT NULL DEFAULT 'BERJALAN',
+  gps_tipe CHAR(1) NOT NULL DEFAULT '-',
+  flg CHAR(1) NOT NULL DEFAULT 'N'
+);
+
+CREATE TABLE proyek_spek (
+  id_spek INT AUTO_INCREMENT PRIMARY KEY,
+  id_proyek INT NOT NULL,
+  id_msspek INT NOT NULL,
+  spek_num DECIMAL(15,2) NULL,
+  spek_text VARCHAR(150) NULL,
+  ket VARCHAR(255) NULL
+);
+
+CREATE TABLE proyek_mapping (
+  id_mapping INT AUTO_INCREMENT PRIMARY KEY,
+  id_proyek INT NOT NULL,
+  gps_lat DECIMAL(10,7) NOT NULL,
+  gps_lng DECIMAL(10,7) NOT NULL,
+  ket VARCHAR(255) NULL
+);
+
+CREATE TABLE survei_infra (
+  id_survei INT AUTO_INCREMENT PRIMARY KEY,
+  tanggal DATETIME NOT NULL,
+  id_infra INT NOT NULL,
+  kondisi INT NOT NULL,
+  id_user INT NOT NULL,
+  gps_lat DECIMAL(10,7) NOT NULL,
+  gps_lng DECIMAL(10,7) NOT NULL,
+  ket VARCHAR(255) NULL
+);
+
+CREATE TABLE survei_proyek (
+  id_survei INT AUTO_INCREMENT PRIMARY KEY,
+  tanggal DATETIME NOT NULL,
+  id_proyek INT NOT NULL,
+  capaian DECIMAL(5,2) NOT NULL,
+  hari_total INT NOT NULL,
+  id_user INT NOT NULL,
+  gps_lat DECIMAL(10,7) NOT NULL,
+  gps_lng DECIMAL(10,7) NOT NULL,
+  ket VARCHAR(255) NULL
+);
+
+CREATE TABLE survei_proyek_foto (
+  id_foto INT AUTO_INCREMENT PRIMARY KEY,
+  id_survei INT NOT NULL,
+  foto_survei VARCHAR(100) NOT NULL,
+  foto_360 CHAR(1) NOT NULL DEFAULT '0',
+  ket VARCHAR(255) NULL
+);
+
 DELIMITER //
 
 -- JenisOp '1' menambah, '2' mengubah data kontraktor.
@@ -127,6 +186,28 @@ BEGIN
       foto_cover = IF(FotoCover = '', foto_cover, FotoCover)
     WHERE id_infra = IdInfra;
   END IF;
+END //
+
+CREATE PROCEDURE SelectProyekSpek(IN IdProyek INT)
+BEGIN
+  SELECT a.id_spek, b.nama_spek AS `Nama Spesifikasi`,
+    CONCAT(IFNULL(CAST(a.spek_num AS CHAR), a.spek_text), IF(a.spek_num IS NULL, '', CONCAT(' ', c.simbol))) AS `Nilai`,
+    a.ket AS `Keterangan`
+  FROM proyek_spek AS a INNER JOIN msinfra_spek AS b ON a.id_msspek = b.id_spek
+  LEFT JOIN msinfra_satuan AS c ON b.id_satuan = c.id_satuan
+  WHERE a.id_proyek = IdProyek ORDER BY a.id_spek;
+END //
+
+CREATE PROCEDURE SelectProyekMapping(IN IdProyek INT)
+BEGIN
+  SELECT id_mapping, gps_lat AS `Latitude`, gps_lng AS `Longitude`, ket AS `Keterangan`
+  FROM proyek_mapping WHERE id_proyek = IdProyek ORDER BY id_mapping;
+END //
+
+CREATE PROCEDURE SelectSurveiProyekFoto(IN IdSurvei INT)
+BEGIN
+  SELECT id_foto, foto_survei, foto_360, ket AS `Keterangan`, IF(foto_360 = '1', 'YA', 'TIDAK') AS `Foto 360`
+  FROM survei_proyek_foto WHERE id_survei = IdSurvei ORDER BY id_foto;
 END //
 
 -- Isi combobox (DatabaseHelper.FillCombo): kolom 1 teks, kolom 2 nilai.

@@ -299,7 +299,7 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<string> UploadSurveiFile(string jenisSurvei, int idJenis, int idSurvei, string srcFile)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/survei/uploadfoto";
             try
             {
                 var client = new RestClient();
@@ -328,7 +328,7 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<byte[]> DownloadSurveiFile(string jenisSurvei, int idJenis, int idSurvei, string fileName)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/survei/downloadfoto";
             try
             {
                 var client = new RestClient();
@@ -359,7 +359,7 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<bool> DeleteSurveiFile(string jenisSurvei, int idJenis, int idSurvei, string fileName)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/survei/deletefoto";
             try
             {
                 var client = new RestClient();

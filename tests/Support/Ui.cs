@@ -179,6 +179,16 @@ namespace SiMATARUANG.Tests.Support
             return (DataTable)((BindingSource)grid.DataSource).DataSource;
         }
 
+        // A double-click on row index of the grid.
+        public static void DoubleClick(GridGroupingControl grid, int index)
+        {
+            var view = grid.Controls.OfType<DataGridView>().Single();
+            Select(grid, index);
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+            Application.DoEvents();
+        }
+
         // Selects row index of the grid as a click on it would.
         public static void Select(GridGroupingControl grid, int index)
         {

@@ -75,6 +75,7 @@ namespace id.go.torlator.simataruang.Views.DataView
 
             // Pemilik diset langsung: di Mono, ShowDialog(this) dari MDI child menjadikan MDI parent pemiliknya.
             using Form dataForm = CreateDataForm(isNewData, _dataId);
+            if (dataForm == null) return;
             dataForm.Owner = this;
             dataForm.ShowDialog();
         }
