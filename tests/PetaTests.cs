@@ -133,6 +133,19 @@ namespace SiMATARUANG.Tests
         }
 
         [Fact]
+        public void PrintSendsTheMapToThePrinter()
+        {
+            string printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            int before = Directory.Exists(printed) ? Directory.GetFiles(printed, "*.pdf").Length : 0;
+            Ui.Run(() => ShowPeta(map =>
+            {
+                Ui.OnPrintDialog();
+                Ui.Click(map, "GButtonPrint");
+            }));
+            Ui.Run(() => Ui.WaitFor(() => Directory.Exists(printed) && Directory.GetFiles(printed, "*.pdf").Length > before));
+        }
+
+        [Fact]
         public void RekapShowsActiveCountsPerKategoriAndJenis()
         {
             Ui.Run(() =>

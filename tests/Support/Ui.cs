@@ -146,6 +146,12 @@ namespace SiMATARUANG.Tests.Support
             });
         }
 
+        // Presses OK in the next print dialog.
+        public static void OnPrintDialog()
+        {
+            OnCommonDialog<PrintDialog>(dialog => Field<Button>(dialog, "accept_button").PerformClick());
+        }
+
         // Clicks the base colour swatch at index in the next colour dialog, then OK; returns nothing until then.
         public static void OnColorDialog(int index)
         {
