@@ -73,3 +73,34 @@ INSERT INTO survei_infra (tanggal, id_infra, kondisi, id_user, gps_lat, gps_lng,
 
 INSERT INTO survei_proyek (tanggal, id_proyek, capaian, hari_total, id_user, gps_lat, gps_lng, ket) VALUES
   ('2026-11-05 10:00:00', 1, 40, 30, 2, 1.4500000, 125.1870000, 'PENGERASAN SELESAI');
+
+INSERT INTO mslayanan (nama_layanan, syarat, flg, user_add) VALUES
+  ('SURAT KETERANGAN RENCANA KOTA', 'KTP, SERTIFIKAT TANAH, DENAH LOKASI', 'N', 1),
+  ('INFORMASI TATA RUANG', 'KTP', 'N', 1);
+
+INSERT INTO pemohon (nik, nama, no_telp) VALUES
+  ('7173010101900001', 'ANDREAS WENAS', '081234500001'),
+  ('7173010101900002', 'MARIA RUMONDOR', '081234500002');
+
+-- Lampiran pengajuan ada di stubs/RestServer/lampiran/<pemohon_id>/<pengajuan_id>/.
+INSERT INTO pengajuan (pemohon_id, layanan_id, tgl_buat, ket_pengajuan, status) VALUES
+  (1, 1, NOW() - INTERVAL 30 HOUR, 'RUMAH TINGGAL DI KAKASKASEN', '0'),
+  (2, 2, NOW() - INTERVAL 3 HOUR, 'RENCANA USAHA KECIL', '0'),
+  (1, 2, NOW() - INTERVAL 2 HOUR, 'TANAH KEBUN', '0');
+
+INSERT INTO pengajuan_files (pengajuan_id, no_urut, nama_file, ext) VALUES
+  (1, 1, 'ktp.pdf', 'pdf'),
+  (1, 2, 'denah.png', 'png'),
+  (2, 1, 'ktp.pdf', 'pdf'),
+  (3, 1, 'ktp.pdf', 'pdf');
+
+INSERT INTO chat_room (pemohon_id, pic_id, judul, ket_usulan) VALUES
+  (1, 1, 'PERBAIKAN JALAN KAKASKASEN', 'JALAN BERLUBANG'),
+  (2, 1, 'LAMPU JALAN WALIAN', 'LAMPU MATI'),
+  (2, 3, 'DRAINASE TERSUMBAT', 'SALURAN MELUAP');
+
+INSERT INTO chat_pesan (usulan_id, pengirim_id, jenis, pesan, waktu, dibaca) VALUES
+  (1, 1, '1', 'Selamat pagi, jalan di depan rumah kami berlubang besar.', NOW() - INTERVAL 2 DAY, '1'),
+  (1, 1, '2', 'Terima kasih, akan kami survei minggu ini.', NOW() - INTERVAL 1 DAY, '1'),
+  (2, 2, '1', 'Lampu jalan di Walian mati sejak seminggu.', NOW() - INTERVAL 5 HOUR, '0'),
+  (3, 2, '1', 'Saluran di depan pasar meluap saat hujan.', NOW() - INTERVAL 1 HOUR, '0');

@@ -153,6 +153,84 @@ CREATE TABLE survei_proyek_foto (
   ket VARCHAR(255) NULL
 );
 
+CREATE TABLE mslayanan (
+  layanan_id INT AUTO_INCREMENT PRIMARY KEY,
+  nama_layanan VARCHAR(150) NOT NULL,
+  syarat TEXT NULL,
+  flg CHAR(1) NOT NULL DEFAULT 'N',
+  date_add DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  user_add INT NULL,
+  date_update DATETIME NULL,
+  user_update INT NULL
+);
+
+-- Pemohon: pengguna layanan BDC (bukan pengguna program ini).
+CREATE TABLE pemohon (
+  pemohon_id INT AUTO_INCREMENT PRIMARY KEY,
+  nik VARCHAR(20) NOT NULL,
+  nama VARCHAR(100) NOT NULL,
+  no_telp VARCHAR(20) NULL
+);
+
+-- status: '0' menunggu, '1' diproses, '2' selesai, '9' ditolak.
+CREATE TABLE pengajuan (
+  pengajuan_id INT AUTO_INCREMENT PRIMARY KEY,
+  pemohon_id INT NOT NULL,
+  layanan_id INT NOT NULL,
+  tgl_buat DATETIME NOT NULL,
+  ket_pengajuan VARCHAR(255) NULL,
+  status CHAR(1) NOT NULL DEFAULT '0'
+);
+
+-- Lampiran yang diunggah pemohon lewat BDC; filenya ada di REST stand-in.
+CREATE TABLE pengajuan_files (
+  file_id INT AUTO_INCREMENT PRIMARY KEY,
+  pengajuan_id INT NOT NULL,
+  no_urut INT NOT NULL,
+  nama_file VARCHAR(100) NOT NULL,
+  ext VARCHAR(10) NOT NULL
+);
+
+-- status: '1' diproses, '2' selesai, '9' ditolak.
+CREATE TABLE proses (
+  proses_id INT AUTO_INCREMENT PRIMARY KEY,
+  pengajuan_id INT NOT NULL,
+  user_id INT NOT NULL,
+  tgl_mulai DATETIME NOT NULL,
+  tgl_selesai DATETIME NULL,
+  pesan VARCHAR(255) NULL,
+  status CHAR(1) NOT NULL DEFAULT '1'
+);
+
+CREATE TABLE proses_files (
+  file_id INT AUTO_INCREMENT PRIMARY KEY,
+  proses_id INT NOT NULL,
+  nama_file VARCHAR(150) NOT NULL,
+  file_simpan VARCHAR(100) NOT NULL,
+  ket_file VARCHAR(255) NULL,
+  tgl_upload DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Percakapan: satu ruang per usulan pemohon, dengan petugas (pic) yang melayani.
+CREATE TABLE chat_room (
+  usulan_id INT AUTO_INCREMENT PRIMARY KEY,
+  pemohon_id INT NOT NULL,
+  pic_id INT NOT NULL,
+  judul VARCHAR(150) NOT NULL,
+  ket_usulan VARCHAR(255) NULL
+);
+
+-- jenis: '1' pemohon, '2' petugas; dibaca: '1' sudah dibaca petugas.
+CREATE TABLE chat_pesan (
+  pesan_id INT AUTO_INCREMENT PRIMARY KEY,
+  usulan_id INT NOT NULL,
+  pengirim_id INT NOT NULL,
+  jenis CHAR(1) NOT NULL,
+  pesan TEXT NOT NULL,
+  waktu DATETIME NOT NULL,
+  dibaca CHAR(1) NOT NULL DEFAULT '0'
+);
+
 DELIMITER //
 
 -- JenisOp '1' menambah, '2' mengubah data kontraktor.
@@ -208,6 +286,79 @@ CREATE PROCEDURE SelectSurveiProyekFoto(IN IdSurvei INT)
 BEGIN
   SELECT id_foto, foto_survei, foto_360, ket AS `Keterangan`, IF(foto_360 = '1', 'YA', 'TIDAK') AS `Foto 360`
   FROM survei_proyek_foto WHERE id_survei = IdSurvei ORDER BY id_foto;
+END //
+
+CREATE PROCEDURE sp_list_mslayanan()
+BEGIN
+  SELECT a.layanan_id, a.syarat, a.flg, a.nama_layanan AS `Nama Layanan`,
+    a.date_add AS `Tanggal (Add)`, b.nama_lengkap AS `Pegawai (Add)`,
+    a.date_update AS `Tanggal (Update)`, c.nama_lengkap AS `Pegawai (Update)`
+  FROM mslayanan AS a LEFT JOIN pengguna AS b ON a.user_add = b.id_user
+  LEFT JOIN pengguna AS c ON a.user_update = c.id_user ORDER BY a.nama_layanan;
+END //
+
+CREATE PROCEDURE sp_list_pengajuan_masuk()
+BEGIN
+  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, a.tgl_buat, TIMESTAMPDIFF(HOUR, a.tgl_buat, NOW()) AS jam_durasi,
+    DATE_FORMAT(a.tgl_buat, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
+    c.nama_layanan AS `Layanan`, a.ket_pengajuan AS `Keterangan`,
+    CONCAT(TIMESTAMPDIFF(DAY, a.tgl_buat, NOW()), ' hari ', MOD(TIMESTAMPDIFF(HOUR, a.tgl_buat, NOW()), 24), ' jam') AS `Durasi`
+  FROM pengajuan AS a INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
+  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
+  WHERE a.status = '0' ORDER BY a.tgl_buat;
+END //
+
+CREATE PROCEDURE sp_list_pengajuan_files(IN p_pengajuan_id INT)
+BEGIN
+  SELECT CAST(no_urut AS CHAR), nama_file, ext FROM pengajuan_files WHERE pengajuan_id = p_pengajuan_id ORDER BY no_urut;
+END //
+
+-- p_jenis_data 'Proses': masih diproses, menurut tanggal mulai; 'Riwayat': selesai atau ditolak, menurut tanggal selesai.
+CREATE PROCEDURE sp_list_riwayat_proses_adm(IN p_jenis_data VARCHAR(10), IN p_bulan INT, IN p_tahun INT)
+BEGIN
+  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, p.proses_id, a.ket_pengajuan,
+    DATE_FORMAT(p.tgl_mulai, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
+    c.nama_layanan AS `Layanan`, u.nama_lengkap AS `Petugas`,
+    ELT(FIELD(p.status, '1', '2', '9'), 'DIPROSES', 'SELESAI', 'DITOLAK') AS `Status`, p.pesan AS `Keterangan`
+  FROM proses AS p INNER JOIN pengajuan AS a ON p.pengajuan_id = a.pengajuan_id
+  INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
+  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
+  LEFT JOIN pengguna AS u ON p.user_id = u.id_user
+  WHERE IF(p_jenis_data = 'Proses', p.status = '1' AND MONTH(p.tgl_mulai) = p_bulan AND YEAR(p.tgl_mulai) = p_tahun,
+    p.status IN ('2', '9') AND MONTH(p.tgl_selesai) = p_bulan AND YEAR(p.tgl_selesai) = p_tahun)
+  ORDER BY p.tgl_mulai;
+END //
+
+CREATE PROCEDURE sp_list_riwayat_proses_opr(IN p_jenis_data VARCHAR(10), IN p_user_id INT, IN p_bulan INT, IN p_tahun INT)
+BEGIN
+  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, p.proses_id, a.ket_pengajuan,
+    DATE_FORMAT(p.tgl_mulai, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
+    c.nama_layanan AS `Layanan`, u.nama_lengkap AS `Petugas`,
+    ELT(FIELD(p.status, '1', '2', '9'), 'DIPROSES', 'SELESAI', 'DITOLAK') AS `Status`, p.pesan AS `Keterangan`
+  FROM proses AS p INNER JOIN pengajuan AS a ON p.pengajuan_id = a.pengajuan_id
+  INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
+  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
+  LEFT JOIN pengguna AS u ON p.user_id = u.id_user
+  WHERE p.user_id = p_user_id
+    AND IF(p_jenis_data = 'Proses', p.status = '1' AND MONTH(p.tgl_mulai) = p_bulan AND YEAR(p.tgl_mulai) = p_tahun,
+      p.status IN ('2', '9') AND MONTH(p.tgl_selesai) = p_bulan AND YEAR(p.tgl_selesai) = p_tahun)
+  ORDER BY p.tgl_mulai;
+END //
+
+-- Percakapan pengguna; flg '1' bila ada pesan pemohon yang belum dibaca.
+CREATE PROCEDURE sp_list_chat(IN p_user_id INT)
+BEGIN
+  SELECT r.usulan_id, r.pemohon_id AS org_id, r.pic_id, r.ket_usulan,
+    IF(EXISTS(SELECT 1 FROM chat_pesan AS m WHERE m.usulan_id = r.usulan_id AND m.jenis = '1' AND m.dibaca = '0'), '1', '0') AS flg,
+    r.judul AS `Usulan`, b.nama AS `Pemohon`,
+    (SELECT MAX(m.waktu) FROM chat_pesan AS m WHERE m.usulan_id = r.usulan_id) AS `Pesan Terakhir`
+  FROM chat_room AS r INNER JOIN pemohon AS b ON r.pemohon_id = b.pemohon_id
+  WHERE r.pic_id = p_user_id ORDER BY `Pesan Terakhir` DESC;
+END //
+
+CREATE PROCEDURE sp_update_chat_status(IN p_room_id INT)
+BEGIN
+  UPDATE chat_pesan SET dibaca = '1' WHERE usulan_id = p_room_id AND jenis = '1';
 END //
 
 -- Isi combobox (DatabaseHelper.FillCombo): kolom 1 teks, kolom 2 nilai.

@@ -18,6 +18,12 @@ namespace SiMATARUANG.Tests
     {
         private static readonly Color IconColour = Color.FromArgb(255, 0, 255);
 
+        // Each test starts from the map settings of a first opening (zoom 15, Google Hybrid).
+        public PetaTests()
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(id.go.torlator.simataruang.Helpers.Globals.RegistryRoot + "\\maps", false);
+        }
+
         private static List<GMapMarker> Markers(GMapViewerInfra map) =>
             Ui.Get<GMapControl>(map, "MapControl").Overlays.SelectMany(o => o.Markers).ToList();
 

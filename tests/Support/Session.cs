@@ -15,6 +15,12 @@ namespace SiMATARUANG.Tests.Support
             Globals.ApiMainUrl = db.LoadApiUrl("MAIN").Result;
             Globals.ApiBdcUrl = db.LoadApiUrl("BDC").Result;
             Assert(new AuthRest().Login(nik, Password).Result && new AuthRest().LoginBdc(nik, Password).Result);
+            System.Data.DataRow user = Db.Row($"SELECT id_user, nama_lengkap, grup FROM pengguna WHERE nik = '{nik}'");
+            Globals.UserId = (int)user["id_user"];
+            Globals.UserNik = nik;
+            Globals.UserNamaLengkap = (string)user["nama_lengkap"];
+            Globals.UserGrup = (string)user["grup"];
+            Globals.UserOpdAdmin = Globals.UserGrup == "0";
         }
 
         private static void Assert(bool loggedIn)

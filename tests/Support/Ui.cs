@@ -17,6 +17,7 @@ namespace SiMATARUANG.Tests.Support
         private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
         public static readonly List<string> Messages = new List<string>();
         private static readonly List<Exception> Errors = new List<Exception>();
+        private static readonly List<Form> Dialogs = new List<Form>();
         public static DialogResult Answer = DialogResult.OK;
 
         static Ui()
@@ -51,7 +52,10 @@ namespace SiMATARUANG.Tests.Support
                 finally
                 {
                     answerer.Dispose();
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                    // Dialogs the program leaves undisposed are disposed while their owners live:
+                    // Mono's finalizer of an owned form touches its (by then disposed) owner.
+                    foreach (Form form in Dialogs.Concat(Application.OpenForms.Cast<Form>()).ToList()) form.Dispose();
+                    Dialogs.Clear();
                     done.Set();
                 }
             });
@@ -83,6 +87,7 @@ namespace SiMATARUANG.Tests.Support
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Dispose();
+                Dialogs.Add(form);
                 action(form);
             };
             timer.Start();

@@ -42,7 +42,7 @@ namespace id.go.torlator.simataruang.Views.DataView
             if (!IsDataSelected("ditampilkan di peta")) return;
 
             string namaInfra = DataGridHelper.GetCellValue<string>(DataGGC, "Nama Infrastruktur");
-            var viewer = new GMapViewer
+            using var viewer = new GMapViewer
             {
                 GpsLatitude = DataGridHelper.GetCellValue<double>(DataGGC, "Latitude"),
                 GpsLongitude = DataGridHelper.GetCellValue<double>(DataGGC, "Longitude"),
