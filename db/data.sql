@@ -3,13 +3,23 @@ SET NAMES utf8mb4;
 
 INSERT INTO mstbl (TBCOD, TBKEY, TBTXT0, TBTXT1) VALUES
   ('APP', 'APIURL', 'MAIN', '127.0.0.1:5180'),
-  ('APP', 'APIURL', 'BDC', '127.0.0.1:5180');
+  ('APP', 'APIURL', 'BDC', '127.0.0.1:5180'),
+  ('APP', 'UPDATE', 'URL', 'http://127.0.0.1:5180/update/simataruang.xml');
 
 -- Kata sandi contoh: "rahasia".
 INSERT INTO pengguna (nik, nama_lengkap, grup, password, flg) VALUES
   ('1271000000000001', 'ADMINISTRATOR', '0', SHA2('rahasia', 256), 'N'),
   ('1271000000000002', 'RUDI SURVEYOR', '2', SHA2('rahasia', 256), 'N'),
-  ('1271000000000003', 'SARI PETUGAS', '1', SHA2('rahasia', 256), 'N');
+  ('1271000000000003', 'SARI PETUGAS', '1', SHA2('rahasia', 256), 'N'),
+  ('1271000000000004', 'TAMU TANPA PEGAWAI', '1', SHA2('rahasia', 256), 'N');
+
+INSERT INTO opd (singkatan, nama_opd) VALUES
+  ('DPUPR', 'DINAS PEKERJAAN UMUM DAN PENATAAN RUANG');
+
+INSERT INTO pegawai (nik, opd_id, opd_admin) VALUES
+  ('1271000000000001', 1, '1'),
+  ('1271000000000002', 1, '0'),
+  ('1271000000000003', 1, '0');
 
 INSERT INTO mskecamatan (nama_kecamatan, flg) VALUES
   ('TOMOHON UTARA', 'N'),

@@ -66,6 +66,20 @@ CREATE TABLE pengguna (
   flg CHAR(1) NOT NULL DEFAULT 'N'
 );
 
+-- OPD (organisasi perangkat daerah) dan pegawainya: hanya pengguna yang punya baris pegawai boleh masuk.
+CREATE TABLE opd (
+  opd_id SMALLINT AUTO_INCREMENT PRIMARY KEY,
+  singkatan VARCHAR(30) NOT NULL,
+  nama_opd VARCHAR(150) NOT NULL
+);
+
+CREATE TABLE pegawai (
+  pegawai_id INT AUTO_INCREMENT PRIMARY KEY,
+  nik VARCHAR(20) NOT NULL UNIQUE,
+  opd_id SMALLINT NULL,
+  opd_admin CHAR(1) NOT NULL DEFAULT '0'
+);
+
 CREATE TABLE mskecamatan (
   id_kecamatan INT AUTO_INCREMENT PRIMARY KEY,
   nama_kecamatan VARCHAR(100) NOT NULL,
@@ -359,6 +373,21 @@ END //
 CREATE PROCEDURE sp_update_chat_status(IN p_room_id INT)
 BEGIN
   UPDATE chat_pesan SET dibaca = '1' WHERE usulan_id = p_room_id AND jenis = '1';
+END //
+
+CREATE FUNCTION fn_grup_id2nama(p_grup_id CHAR(1)) RETURNS VARCHAR(50) DETERMINISTIC
+BEGIN
+  RETURN CASE p_grup_id WHEN '0' THEN 'ADMINISTRATOR' WHEN '1' THEN 'PETUGAS LAYANAN' WHEN '2' THEN 'SURVEYOR' ELSE NULL END;
+END //
+
+-- Info pegawai yang login (AuthController): kosong bila NIK bukan pegawai aktif.
+CREATE PROCEDURE sp_info_pegawai(IN p_nik VARCHAR(20))
+BEGIN
+  SELECT a.id_user, a.nik, a.nama_lengkap, b.opd_id, IFNULL(c.singkatan, '-'), IFNULL(c.nama_opd, '-'),
+    a.grup, fn_grup_id2nama(a.grup), b.opd_admin
+  FROM pengguna AS a INNER JOIN pegawai AS b ON a.nik = b.nik
+  LEFT JOIN opd AS c ON b.opd_id = c.opd_id
+  WHERE a.nik = p_nik AND a.flg = 'N';
 END //
 
 -- Isi combobox (DatabaseHelper.FillCombo): kolom 1 teks, kolom 2 nilai.

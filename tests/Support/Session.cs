@@ -1,9 +1,11 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using id.go.torlator.simataruang.Controllers;
 using id.go.torlator.simataruang.Helpers;
-using id.go.torlator.simataruang.RestApi;
 
 namespace SiMATARUANG.Tests.Support
 {
-    // The sample users of db/data.sql, logged in to the REST stand-in as the program does.
+    // The sample users of db/data.sql, logged in as the program does at start (Program.Main, LoginScreen).
     internal static class Session
     {
         public const string AdminNik = "1271000000000001";
@@ -11,21 +13,15 @@ namespace SiMATARUANG.Tests.Support
 
         public static void Login(string nik = AdminNik)
         {
-            var db = new DatabaseHelper();
-            Globals.ApiMainUrl = db.LoadApiUrl("MAIN").Result;
-            Globals.ApiBdcUrl = db.LoadApiUrl("BDC").Result;
-            Assert(new AuthRest().Login(nik, Password).Result && new AuthRest().LoginBdc(nik, Password).Result);
-            System.Data.DataRow user = Db.Row($"SELECT id_user, nama_lengkap, grup FROM pengguna WHERE nik = '{nik}'");
-            Globals.UserId = (int)user["id_user"];
-            Globals.UserNik = nik;
-            Globals.UserNamaLengkap = (string)user["nama_lengkap"];
-            Globals.UserGrup = (string)user["grup"];
-            Globals.UserOpdAdmin = Globals.UserGrup == "0";
-        }
-
-        private static void Assert(bool loggedIn)
-        {
-            if (!loggedIn) throw new System.InvalidOperationException("Login ke REST stand-in gagal");
+            PengaturanController.GetPengaturan().Wait();
+            bool loggedIn = false;
+            Ui.Run(() =>
+            {
+                Task<bool> login = new AuthController().Login(nik, Password, new Form());
+                Ui.WaitFor(() => login.IsCompleted);
+                loggedIn = login.Result;
+            });
+            if (!loggedIn) throw new System.InvalidOperationException("Login gagal: " + nik);
         }
     }
 }

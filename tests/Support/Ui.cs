@@ -117,6 +117,13 @@ namespace SiMATARUANG.Tests.Support
             Application.DoEvents();
         }
 
+        // A menu item of the form, clicked as a user clicks it in its menu.
+        public static void ClickMenu(Form form, string itemName)
+        {
+            Field<ToolStripMenuItem>(form, itemName).PerformClick();
+            Application.DoEvents();
+        }
+
         private static T Field<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)

@@ -906,6 +906,7 @@ namespace id.go.torlator.simataruang.Views
             this.gantiPenggunaToolStripMenuItem.Name = "gantiPenggunaToolStripMenuItem";
             this.gantiPenggunaToolStripMenuItem.Size = new System.Drawing.Size(199, 38);
             this.gantiPenggunaToolStripMenuItem.Text = "Ganti pengguna...";
+            this.gantiPenggunaToolStripMenuItem.Click += new System.EventHandler(this.gantiPenggunaToolStripMenuItem_Click);
             // 
             // toolStripMenuItem5
             // 

@@ -135,7 +135,28 @@ namespace id.go.torlator.simataruang.Views
 
         private void MainFormRed_Load(object sender, EventArgs e)
         {
+            LabelNama.Text = Globals.UserNamaLengkap;
+            LabelLogin.Text = Globals.UserNik;
+            LoadDashboard();
             DoTanggalJam();
+        }
+
+        private void LoadDashboard()
+        {
+            GPanelInfra.Visible = guna2GradientPanel2.Visible = guna2GradientPanel4.Visible = true;
+            GPanelSkrk.Visible = GPanelKeluhan.Visible = GButtonMenuKeluhan.Visible = true;
+            LabelTotInfra.Text = _dbHelper.GetRowCountSql("SELECT COUNT(*) FROM infrastruktur WHERE flg = 'N'").ToString();
+            LabelTotProyek.Text = _dbHelper.GetRowCountSql("SELECT COUNT(*) FROM proyek").ToString();
+            LabelTotSurvei.Text = _dbHelper.GetRowCountSql("SELECT (SELECT COUNT(*) FROM survei_infra) + (SELECT COUNT(*) FROM survei_proyek)").ToString();
+            LabelTotSkrkMasuk.Text = _dbHelper.GetRowCountSql("SELECT COUNT(*) FROM pengajuan WHERE status = '0'").ToString();
+            LabelTotLapor.Text = _dbHelper.GetRowCountSql("SELECT COUNT(DISTINCT a.usulan_id) FROM chat_pesan AS a INNER JOIN chat_room AS b " +
+                $"ON a.usulan_id = b.usulan_id WHERE a.jenis = '1' AND a.dibaca = '0' AND b.pic_id = {Globals.UserId}").ToString();
+        }
+
+        private void gantiPenggunaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            _isLogout = true;
+            Close();
         }
 
         private void MainFormRed_Resize(object sender, EventArgs e)
@@ -190,6 +211,8 @@ namespace id.go.torlator.simataruang.Views
         private void GButtonMenuKeluhan_Click(object sender, EventArgs e)
         {
             CloseChildForms();
+            var viewPercakapan = new DataPercakapan { MdiParent = this };
+            viewPercakapan.Show();
         }
 
         private void GButtonMenuPeta_Click(object sender, EventArgs e)

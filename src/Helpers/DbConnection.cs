@@ -1,7 +1,7 @@
 using System.Configuration;
 using MySql.Data.MySqlClient;
 
-namespace id.go.torlator.simataruang.Helpers.Interfaces
+namespace id.go.torlator.simataruang.Helpers
 {
     internal abstract class DbConnection
     {
