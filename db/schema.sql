@@ -245,6 +245,16 @@ CREATE TABLE chat_pesan (
   dibaca CHAR(1) NOT NULL DEFAULT '0'
 );
 
+CREATE VIEW v_riwayat_proses AS
+  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, p.proses_id, a.ket_pengajuan, p.user_id, p.status AS proses_status, p.tgl_mulai, p.tgl_selesai,
+    DATE_FORMAT(p.tgl_mulai, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
+    c.nama_layanan AS `Layanan`, u.nama_lengkap AS `Petugas`,
+    ELT(FIELD(p.status, '1', '2', '9'), 'DIPROSES', 'SELESAI', 'DITOLAK') AS `Status`, p.pesan AS `Keterangan`
+  FROM proses AS p INNER JOIN pengajuan AS a ON p.pengajuan_id = a.pengajuan_id
+  INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
+  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
+  LEFT JOIN pengguna AS u ON p.user_id = u.id_user;
+
 DELIMITER //
 
 -- JenisOp '1' menambah, '2' mengubah data kontraktor.
@@ -330,33 +340,22 @@ END //
 -- p_jenis_data 'Proses': masih diproses, menurut tanggal mulai; 'Riwayat': selesai atau ditolak, menurut tanggal selesai.
 CREATE PROCEDURE sp_list_riwayat_proses_adm(IN p_jenis_data VARCHAR(10), IN p_bulan INT, IN p_tahun INT)
 BEGIN
-  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, p.proses_id, a.ket_pengajuan,
-    DATE_FORMAT(p.tgl_mulai, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
-    c.nama_layanan AS `Layanan`, u.nama_lengkap AS `Petugas`,
-    ELT(FIELD(p.status, '1', '2', '9'), 'DIPROSES', 'SELESAI', 'DITOLAK') AS `Status`, p.pesan AS `Keterangan`
-  FROM proses AS p INNER JOIN pengajuan AS a ON p.pengajuan_id = a.pengajuan_id
-  INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
-  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
-  LEFT JOIN pengguna AS u ON p.user_id = u.id_user
-  WHERE IF(p_jenis_data = 'Proses', p.status = '1' AND MONTH(p.tgl_mulai) = p_bulan AND YEAR(p.tgl_mulai) = p_tahun,
-    p.status IN ('2', '9') AND MONTH(p.tgl_selesai) = p_bulan AND YEAR(p.tgl_selesai) = p_tahun)
-  ORDER BY p.tgl_mulai;
+  SELECT pengajuan_id, pengguna_id, proses_id, ket_pengajuan, `Tanggal`, `N.I.K`, `Pemohon`, `No. Telp`, `Layanan`, `Petugas`, `Status`, `Keterangan`
+  FROM v_riwayat_proses
+  WHERE IF(p_jenis_data = 'Proses', proses_status = '1' AND MONTH(tgl_mulai) = p_bulan AND YEAR(tgl_mulai) = p_tahun,
+    proses_status IN ('2', '9') AND MONTH(tgl_selesai) = p_bulan AND YEAR(tgl_selesai) = p_tahun)
+  ORDER BY tgl_mulai;
 END //
 
+-- Sama dengan sp_list_riwayat_proses_adm, hanya proses milik petugas p_user_id.
 CREATE PROCEDURE sp_list_riwayat_proses_opr(IN p_jenis_data VARCHAR(10), IN p_user_id INT, IN p_bulan INT, IN p_tahun INT)
 BEGIN
-  SELECT a.pengajuan_id, a.pemohon_id AS pengguna_id, p.proses_id, a.ket_pengajuan,
-    DATE_FORMAT(p.tgl_mulai, '%d/%m/%Y %H:%i') AS `Tanggal`, b.nik AS `N.I.K`, b.nama AS `Pemohon`, b.no_telp AS `No. Telp`,
-    c.nama_layanan AS `Layanan`, u.nama_lengkap AS `Petugas`,
-    ELT(FIELD(p.status, '1', '2', '9'), 'DIPROSES', 'SELESAI', 'DITOLAK') AS `Status`, p.pesan AS `Keterangan`
-  FROM proses AS p INNER JOIN pengajuan AS a ON p.pengajuan_id = a.pengajuan_id
-  INNER JOIN pemohon AS b ON a.pemohon_id = b.pemohon_id
-  INNER JOIN mslayanan AS c ON a.layanan_id = c.layanan_id
-  LEFT JOIN pengguna AS u ON p.user_id = u.id_user
-  WHERE p.user_id = p_user_id
-    AND IF(p_jenis_data = 'Proses', p.status = '1' AND MONTH(p.tgl_mulai) = p_bulan AND YEAR(p.tgl_mulai) = p_tahun,
-      p.status IN ('2', '9') AND MONTH(p.tgl_selesai) = p_bulan AND YEAR(p.tgl_selesai) = p_tahun)
-  ORDER BY p.tgl_mulai;
+  SELECT pengajuan_id, pengguna_id, proses_id, ket_pengajuan, `Tanggal`, `N.I.K`, `Pemohon`, `No. Telp`, `Layanan`, `Petugas`, `Status`, `Keterangan`
+  FROM v_riwayat_proses
+  WHERE user_id = p_user_id
+    AND IF(p_jenis_data = 'Proses', proses_status = '1' AND MONTH(tgl_mulai) = p_bulan AND YEAR(tgl_mulai) = p_tahun,
+      proses_status IN ('2', '9') AND MONTH(tgl_selesai) = p_bulan AND YEAR(tgl_selesai) = p_tahun)
+  ORDER BY tgl_mulai;
 END //
 
 -- Percakapan pengguna; flg '1' bila ada pesan pemohon yang belum dibaca.

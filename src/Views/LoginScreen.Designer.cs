@@ -223,6 +223,7 @@ namespace id.go.torlator.simataruang.Views
             this.AcceptButton = this.GButtonLogin;
             this.Text = "Login SiMATARUANG";
             this.Load += new System.EventHandler(this.LoginScreen_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.LoginScreen_FormClosed);
             this.gpnTitle.ResumeLayout(false);
             this.gpnTitle.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using id.go.torlator.simataruang.Controllers;
 using id.go.torlator.simataruang.Helpers;
@@ -48,6 +49,12 @@ namespace id.go.torlator.simataruang.Views
         private void LoginScreen_Load(object sender, EventArgs e)
         {
             ResetPengguna();
+        }
+
+        // Layar login yang ditutup tanpa jendela utama mengakhiri program (juga setelah ganti pengguna).
+        private void LoginScreen_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (!Application.OpenForms.OfType<MainForm>().Any(f => f.Visible)) Application.Exit();
         }
 
         private async void GButtonLogin_Click(object sender, EventArgs e)

@@ -196,11 +196,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             return item == null ? null : new Record(item);
         }
 
-        internal int GetSelectedRecordCount()
-        {
-            return _grid.SelectedRows.Count;
-        }
-
         internal void SetRecordRowHeight(int height)
         {
             _recordRowHeight = height;

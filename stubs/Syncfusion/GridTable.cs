@@ -11,7 +11,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         internal GridTable(GridGroupingControl owner)
         {
             _owner = owner;
-            SelectedRecords = new SelectedRecordsCollection(owner.GetSelectedRecordCount);
         }
 
         // The selected record, or null when no row is selected.
@@ -19,8 +18,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         {
             get { return _owner.GetCurrentRecord(); }
         }
-
-        public SelectedRecordsCollection SelectedRecords { get; }
 
         public int DefaultRecordRowHeight
         {
