@@ -162,11 +162,13 @@ namespace SiMATARUANG.Tests
                 var main = new MainForm();
                 main.Show();
                 Ui.Pump();
+                Assert.True(Ui.Get<Guna2Panel>(main, "GPanelDashboard").Visible);
                 void Opens<T>(Action click) where T : Form
                 {
                     click();
                     Ui.Pump();
                     Assert.IsType<T>(main.MdiChildren.Single());
+                    Assert.False(Ui.Get<Guna2Panel>(main, "GPanelDashboard").Visible);
                 }
                 void Shows<T>(Action click) where T : Form
                 {

@@ -78,6 +78,9 @@ namespace id.go.torlator.simataruang.Views
             cmsLayanan.BackColor = Globals.PrimaryAccentColor;
             cmsLayanan.ForeColor = Color.White;
 
+            // Dashboard hanya tampil bila tidak ada form anak yang terbuka.
+            MdiChildActivate += (s, e) => ShowPanel = ActiveMdiChild == null;
+
             // ToolTip
             _toolTip.OwnerDraw = true;
             _toolTip.Draw += ToolTip_Draw;
