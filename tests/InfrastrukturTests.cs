@@ -30,10 +30,7 @@ namespace SiMATARUANG.Tests
         {
             Screens.Type(form, "GTextNama", nama);
             Ui.Get<Guna2ComboBox>(form, "GComboJenis").Text = jenis;
-            var kel = Ui.Get<Guna2ComboBox>(form, "GComboKelurahan");
-            kel.Text = kelurahan;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(kel, new object[] { EventArgs.Empty });
+            Screens.Pick(form, "GComboKelurahan", kelurahan);
             Screens.Type(form, "GTextAlamat", "JL. " + nama);
             Screens.Type(form, "GTextLing", "01");
             Screens.Type(form, "GTextRt", "02");

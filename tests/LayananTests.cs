@@ -18,12 +18,10 @@ namespace SiMATARUANG.Tests
 {
     public class LayananTests
     {
-        private static GridGroupingControl Grid(Form form) => Ui.Get<GridGroupingControl>(form, "DataGGC");
-
         private static string[] Column(Form form, string column) =>
-            Grid(form).Visible ? Ui.Rows(Grid(form)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray() : new string[0];
+            Screens.Grid(form).Visible ? Ui.Rows(Screens.Grid(form)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray() : new string[0];
 
-        private static void Select(Form form, string column, string value) => Ui.Select(Grid(form), Array.IndexOf(Column(form, column), value));
+        private static void Select(Form form, string column, string value) => Ui.Select(Screens.Grid(form), Array.IndexOf(Column(form, column), value));
 
         private static DataPengajuan OpenPengajuan(string jenis)
         {
@@ -46,7 +44,7 @@ namespace SiMATARUANG.Tests
             {
                 Ui.OnDialog<DataLayanan>(f =>
                 {
-                    Ui.WaitFor(() => Grid(f).Visible);
+                    Ui.WaitFor(() => Screens.Grid(f).Visible);
                     Assert.Contains("INFORMASI TATA RUANG", Column(f, "Nama Layanan"));
 
                     Ui.Click(f, "GButtonSimpan");
@@ -97,7 +95,7 @@ namespace SiMATARUANG.Tests
                 Assert.StartsWith("%PDF", File.ReadAllText(saved));
 
                 files.Items[1].Selected = true;
-                typeof(ListView).GetMethod("OnItemActivate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(files, new object[] { EventArgs.Empty });
+                Ui.Raise(files, "OnItemActivate");
                 Ui.WaitFor(() => Directory.GetFiles(Path.GetTempPath(), "denah.png", SearchOption.AllDirectories).Any());
 
                 Ui.Answer = DialogResult.Yes;
@@ -115,7 +113,7 @@ namespace SiMATARUANG.Tests
                 Assert.Equal("9", Status(2));
 
                 var riwayat = OpenPengajuan("Riwayat");
-                Assert.Contains("RENCANA USAHA KECIL", Ui.Rows(Grid(riwayat)).Rows.Cast<DataRow>().Select(r => r["ket_pengajuan"].ToString()));
+                Assert.Contains("RENCANA USAHA KECIL", Ui.Rows(Screens.Grid(riwayat)).Rows.Cast<DataRow>().Select(r => r["ket_pengajuan"].ToString()));
             });
         }
 
@@ -138,7 +136,7 @@ namespace SiMATARUANG.Tests
                 Assert.Equal("hasil-proses.jpg\nPETA LOKASI", files.Items[0].Text);
 
                 files.Items[0].Selected = true;
-                typeof(ListView).GetMethod("OnItemActivate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(files, new object[] { EventArgs.Empty });
+                Ui.Raise(files, "OnItemActivate");
                 Ui.WaitFor(() => Directory.GetFiles(Path.GetTempPath(), "hasil-proses.jpg", SearchOption.AllDirectories).Any(f => !f.Equals(hasil)));
 
                 Ui.Answer = DialogResult.Yes;
@@ -148,7 +146,7 @@ namespace SiMATARUANG.Tests
 
                 Screens.Type(view, "GTextPesan", "Silakan ambil di kantor.");
                 Ui.Click(view, "GButtonSelesai");
-                Ui.WaitFor(() => !Column(view, "Layanan").Contains("INFORMASI TATA RUANG") || !Grid(view).Visible);
+                Ui.WaitFor(() => !Column(view, "Layanan").Contains("INFORMASI TATA RUANG") || !Screens.Grid(view).Visible);
                 Assert.Equal("2", Status(3));
 
                 var riwayat = OpenPengajuan("Riwayat");
@@ -212,9 +210,9 @@ namespace SiMATARUANG.Tests
                 main.Show();
                 var view = new DataPercakapan { MdiParent = main };
                 view.Show();
-                Ui.WaitFor(() => Grid(view).Visible);
+                Ui.WaitFor(() => Screens.Grid(view).Visible);
                 Assert.Equal(new[] { "LAMPU JALAN WALIAN", "PERBAIKAN JALAN KAKASKASEN" }, Column(view, "Usulan").OrderBy(u => u));
-                var gridView = Grid(view).Controls.OfType<DataGridView>().Single();
+                var gridView = Screens.Grid(view).Controls.OfType<DataGridView>().Single();
                 int unread = Array.IndexOf(Column(view, "Usulan"), "LAMPU JALAN WALIAN");
                 Assert.Equal(Color.ForestGreen.ToArgb(), gridView.Rows[unread].Cells[gridView.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index].InheritedStyle.BackColor.ToArgb());
 
@@ -234,7 +232,7 @@ namespace SiMATARUANG.Tests
                 Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM chat_pesan WHERE usulan_id = 2 AND jenis = '2'"));
 
                 Ui.Click(view, "GButtonRefresh");
-                Ui.WaitFor(() => Grid(view).Visible && Ui.Rows(Grid(view)).Select("[flg] = '1'").Length == 0);
+                Ui.WaitFor(() => Screens.Grid(view).Visible && Ui.Rows(Screens.Grid(view)).Select("[flg] = '1'").Length == 0);
             });
         }
     }

@@ -17,16 +17,6 @@ namespace SiMATARUANG.Tests
 {
     public class ProyekSurveiTests
     {
-        private static GridGroupingControl Grid(Form form) => Ui.Get<GridGroupingControl>(form, "DataGGC");
-
-        private static void Pick(Form form, string combo, string text)
-        {
-            var box = Ui.Get<Guna2ComboBox>(form, combo);
-            box.Text = text;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(box, new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void ProyekSpesifikasiAddAsNumberOrTextAndDelete()
         {
@@ -47,12 +37,12 @@ namespace SiMATARUANG.Tests
                     Ui.Get<Guna2ComboBox>(f, "GComboSpek").Text = "PANJANG (m)";
                     Screens.Type(f, "GTextSpekText", "MENGIKUTI PAGAR");
                     Ui.Click(f, "GButtonAdd");
-                    Assert.Equal(new[] { "450.00 m²", "MENGIKUTI PAGAR" }, Ui.Rows(Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Nilai"].ToString()));
+                    Assert.Equal(new[] { "450.00 m²", "MENGIKUTI PAGAR" }, Ui.Rows(Screens.Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Nilai"].ToString()));
 
                     Ui.Answer = DialogResult.Yes;
-                    Ui.Select(Grid(f), 0);
+                    Ui.Select(Screens.Grid(f), 0);
                     Ui.Click(f, "GButtonDel");
-                    Assert.Equal(new[] { "MENGIKUTI PAGAR" }, Ui.Rows(Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Nilai"].ToString()));
+                    Assert.Equal(new[] { "MENGIKUTI PAGAR" }, Ui.Rows(Screens.Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Nilai"].ToString()));
                     f.Close();
                 });
                 Ui.Click(view, "GButtonSpek");
@@ -83,9 +73,9 @@ namespace SiMATARUANG.Tests
                         Ui.Click(f, "GButtonAdd");
                     }
                     Ui.Answer = DialogResult.Yes;
-                    Ui.Select(Grid(f), 3);
+                    Ui.Select(Screens.Grid(f), 3);
                     Ui.Click(f, "GButtonDel");
-                    Assert.Equal(3, Ui.Rows(Grid(f)).Rows.Count);
+                    Assert.Equal(3, Ui.Rows(Screens.Grid(f)).Rows.Count);
                     Ui.Get<CheckBox>(f, "GCheckBoxRute").Checked = false;
                     f.Close();
                 });
@@ -123,7 +113,7 @@ namespace SiMATARUANG.Tests
                 Assert.Equal("RUSAK RINGAN", Ui.Rows(Screens.Grid(view)).Rows[0]["Kondisi"]);
                 Ui.OnDialog<DataSurveiInfra>(f =>
                 {
-                    Pick(f, "GComboJenis", "JEMBATAN BETON");
+                    Screens.Pick(f, "GComboJenis", "JEMBATAN BETON");
                     var infra = Ui.Get<Guna2ComboBox>(f, "GComboInfra");
                     Assert.Equal(Db.Table("SELECT nama_infra FROM infrastruktur WHERE id_jenis = 2 ORDER BY nama_infra").Rows.Cast<System.Data.DataRow>().Select(r => r[0]),
                         Enumerable.Range(0, infra.Items.Count).Select(i => infra.GetItemText(infra.Items[i])));
@@ -188,17 +178,17 @@ namespace SiMATARUANG.Tests
                     Ui.Click(f, "GButtonOpen");
                     Screens.Type(f, "GTextKet", "TAMPAK DEPAN");
                     Ui.Click(f, "GButtonAdd");
-                    Ui.WaitFor(() => Grid(f).Visible && Ui.Rows(Grid(f)).Rows.Count == 1);
+                    Ui.WaitFor(() => Screens.Grid(f).Visible && Ui.Rows(Screens.Grid(f)).Rows.Count == 1);
 
                     Ui.OnFileDialog(panorama);
                     Ui.Click(f, "GButtonOpen");
                     Screens.Type(f, "GTextKet", "PANORAMA LOKASI");
                     Ui.Get<Guna2CustomCheckBox>(f, "GCheckBox360").Checked = true;
                     Ui.Click(f, "GButtonAdd");
-                    Ui.WaitFor(() => Ui.Rows(Grid(f)).Rows.Count == 2);
+                    Ui.WaitFor(() => Ui.Rows(Screens.Grid(f)).Rows.Count == 2);
 
-                    string stored = (string)Ui.Rows(Grid(f)).Rows[0]["foto_survei"];
-                    Ui.DoubleClick(Grid(f), 0);
+                    string stored = (string)Ui.Rows(Screens.Grid(f)).Rows[0]["foto_survei"];
+                    Ui.DoubleClick(Screens.Grid(f), 0);
                     Ui.WaitFor(() => Directory.GetFiles(Path.GetTempPath(), stored, SearchOption.AllDirectories).Any());
                     Assert.Equal(File.ReadAllBytes(photo), File.ReadAllBytes(Directory.GetFiles(Path.GetTempPath(), stored, SearchOption.AllDirectories)[0]));
 
@@ -207,13 +197,13 @@ namespace SiMATARUANG.Tests
                         Assert.Equal("PANORAMA LOKASI", viewer.TitleH2);
                         viewer.Close();
                     });
-                    Ui.DoubleClick(Grid(f), 1);
+                    Ui.DoubleClick(Screens.Grid(f), 1);
                     Ui.WaitFor(() => Ui.Messages.Count == 0 && !Application.OpenForms.OfType<PhotoViewer360>().Any());
 
                     Ui.Answer = DialogResult.Yes;
-                    Ui.Select(Grid(f), 0);
+                    Ui.Select(Screens.Grid(f), 0);
                     Ui.Click(f, "GButtonDel");
-                    Assert.Equal(new[] { "PANORAMA LOKASI" }, Ui.Rows(Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Keterangan"]));
+                    Assert.Equal(new[] { "PANORAMA LOKASI" }, Ui.Rows(Screens.Grid(f)).Rows.Cast<System.Data.DataRow>().Select(r => r["Keterangan"]));
                     f.Close();
                 });
                 Ui.Click(view, "GButtonFoto");

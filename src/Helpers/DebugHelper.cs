@@ -6,7 +6,7 @@ namespace id.go.torlator.simataruang.Helpers
 {
     internal static class DebugHelper
     {
-        public static string LogFile => Path.Combine(
+        private static string LogFile => Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SiMATARUANG", "error.log");
 
         public static void ErrorLog(string kategori, string subKategori, string className, string methodName, Exception ex, bool showError = false)

@@ -29,5 +29,13 @@ namespace SiMATARUANG.Tests.Support
             Ui.Select(Grid(view), System.Array.IndexOf(Column(view, column), value));
 
         public static void Type(Control form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
+
+        // Chooses an item of a combo box as the user does, committing the choice.
+        public static void Pick(Control form, string combo, string text)
+        {
+            var box = Ui.Get<ComboBox>(form, combo);
+            box.Text = text;
+            Ui.Raise(box, "OnSelectionChangeCommitted");
+        }
     }
 }

@@ -109,11 +109,19 @@ namespace SiMATARUANG.Tests.Support
             try
             {
                 if (control is Button button) button.PerformClick();
-                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+                else Raise(control, "OnClick");
             }
             catch (Exception ex) when (IsOpenFailure(ex.InnerException ?? ex))
             {
             }
+            Application.DoEvents();
+        }
+
+        // Raises an event of the control as the user's action does (OnClick, OnItemActivate, ...).
+        public static void Raise(Control control, string onEvent)
+        {
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
 
