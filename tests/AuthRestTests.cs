@@ -29,8 +29,14 @@ namespace SiMATARUANG.Tests
 
             string url = Globals.ApiMainUrl;
             Globals.ApiMainUrl = null;
-            Assert.False(new AuthRest().Login(Session.AdminNik, Session.Password).Result);
-            Globals.ApiMainUrl = url;
+            try
+            {
+                Assert.False(new AuthRest().Login(Session.AdminNik, Session.Password).Result);
+            }
+            finally
+            {
+                Globals.ApiMainUrl = url;
+            }
         }
 
         [Fact]
@@ -38,8 +44,14 @@ namespace SiMATARUANG.Tests
         {
             Session.Login();
             Globals.ApiTokenMain = "bukan-token";
-            Assert.Null(new RestHelper().UploadInfraCover("1", typeof(AuthRestTests).Assembly.Location).Result);
-            Session.Login();
+            try
+            {
+                Assert.Null(new RestHelper().UploadInfraCover("1", typeof(AuthRestTests).Assembly.Location).Result);
+            }
+            finally
+            {
+                Session.Login();
+            }
         }
     }
 }

@@ -1,12 +1,9 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using id.go.torlator.simataruang.Helpers;
-using id.go.torlator.simataruang.RestApi;
 using id.go.torlator.simataruang.Views.Common;
 using id.go.torlator.simataruang.Views.DataEntry;
 using id.go.torlator.simataruang.Views.DataView;
@@ -17,15 +14,6 @@ namespace SiMATARUANG.Tests
 {
     public class InfrastrukturTests
     {
-        private static string Jpeg(string name)
-        {
-            string fileName = Path.Combine(Path.GetTempPath(), name + ".jpg");
-            using var bitmap = new Bitmap(40, 30);
-            using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.OliveDrab);
-            bitmap.Save(fileName, ImageFormat.Jpeg);
-            return fileName;
-        }
-
         private static void Fill(Form form, string nama, string jenis, string kelurahan)
         {
             Screens.Type(form, "GTextNama", nama);
@@ -40,8 +28,7 @@ namespace SiMATARUANG.Tests
 
         private static int CoverFiles(string jenis)
         {
-            string folder = Path.Combine(Path.GetDirectoryName(typeof(InfrastrukturTests).Assembly.Location), "..", "..", "..", "..",
-                "stubs", "RestServer", "storage", "cover", jenis);
+            string folder = Path.Combine(Repo.Root, "stubs", "RestServer", "storage", "cover", jenis);
             return Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
         }
 
@@ -49,7 +36,7 @@ namespace SiMATARUANG.Tests
         public void InfrastrukturAddEditAndOpenCover()
         {
             Session.Login();
-            string jpeg = Jpeg("cover-taman");
+            string jpeg = Photos.Jpeg("cover-taman", Color.OliveDrab);
             Ui.Run(() =>
             {
                 var view = Screens.OpenView<ViewInfrastruktur>();
@@ -74,7 +61,6 @@ namespace SiMATARUANG.Tests
                 Assert.Contains("POS RONDA", Screens.Column(view, "Nama Infrastruktur"));
                 Assert.Equal(DBNull.Value, Db.Scalar("SELECT foto_cover FROM infrastruktur WHERE nama_infra = 'POS RONDA'"));
                 string cover = (string)Db.Scalar("SELECT foto_cover FROM infrastruktur WHERE nama_infra = 'TAMAN HUTAN KOTA'");
-                Assert.Equal(File.ReadAllBytes(jpeg), System.Threading.Tasks.Task.Run(() => new RestHelper().DownloadInfraCover("1", cover)).Result);
 
                 Screens.SelectRow(view, "Nama Infrastruktur", "TAMAN HUTAN KOTA");
                 Ui.OnDialog<DataInfrastruktur>(f =>
@@ -91,6 +77,7 @@ namespace SiMATARUANG.Tests
                 Screens.SelectRow(view, "Nama Infrastruktur", "TAMAN HUTAN KOTA");
                 Ui.Click(view, "GButtonFoto");
                 Ui.WaitFor(() => Directory.GetFiles(Path.GetTempPath(), cover, SearchOption.AllDirectories).Any());
+                Assert.Equal(File.ReadAllBytes(jpeg), File.ReadAllBytes(Directory.GetFiles(Path.GetTempPath(), cover, SearchOption.AllDirectories)[0]));
             });
         }
 
@@ -98,7 +85,7 @@ namespace SiMATARUANG.Tests
         public void FailedSaveRemovesUploadedCover()
         {
             Session.Login();
-            string jpeg = Jpeg("cover-gagal");
+            string jpeg = Photos.Jpeg("cover-gagal", Color.OliveDrab);
             Ui.Run(() =>
             {
                 int before = CoverFiles("2");

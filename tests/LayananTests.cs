@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -10,7 +9,6 @@ using id.go.torlator.simataruang.Helpers;
 using id.go.torlator.simataruang.RestApi;
 using id.go.torlator.simataruang.Views.DataView;
 using SiMATARUANG.Tests.Support;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -18,17 +16,9 @@ namespace SiMATARUANG.Tests
 {
     public class LayananTests
     {
-        private static string[] Column(Form form, string column) =>
-            Screens.Grid(form).Visible ? Ui.Rows(Screens.Grid(form)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray() : new string[0];
-
-        private static void Select(Form form, string column, string value) => Ui.Select(Screens.Grid(form), Array.IndexOf(Column(form, column), value));
-
         private static DataPengajuan OpenPengajuan(string jenis)
         {
-            var main = new Form { IsMdiContainer = true, Size = new Size(1200, 760) };
-            main.Show();
-            var view = new DataPengajuan { MdiParent = main, InJenisData = jenis };
-            view.Show();
+            var view = Screens.OpenView<DataPengajuan>(v => v.InJenisData = jenis);
             Ui.WaitFor(() => Ui.Get<Guna2Button>(view, "GButtonTampil").Enabled && !view.UseWaitCursor);
             Ui.Pump();
             return view;
@@ -45,7 +35,7 @@ namespace SiMATARUANG.Tests
                 Ui.OnDialog<DataLayanan>(f =>
                 {
                     Ui.WaitFor(() => Screens.Grid(f).Visible);
-                    Assert.Contains("INFORMASI TATA RUANG", Column(f, "Nama Layanan"));
+                    Assert.Contains("INFORMASI TATA RUANG", Screens.Column(f, "Nama Layanan"));
 
                     Ui.Click(f, "GButtonSimpan");
                     Assert.Equal(Color.Red, Ui.Get<Guna2TextBox>(f, "GTextNama").BorderColor);
@@ -53,19 +43,19 @@ namespace SiMATARUANG.Tests
                     Screens.Type(f, "GTextNama", "IZIN PEMANFAATAN RUANG");
                     Screens.Type(f, "GTextSyarat", "KTP");
                     Ui.Click(f, "GButtonSimpan");
-                    Ui.WaitFor(() => Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
+                    Ui.WaitFor(() => Screens.Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
 
-                    Select(f, "Nama Layanan", "IZIN PEMANFAATAN RUANG");
+                    Screens.SelectRow(f, "Nama Layanan", "IZIN PEMANFAATAN RUANG");
                     Assert.Equal("KTP", Ui.Get<Guna2TextBox>(f, "GTextSyarat").Text);
                     Screens.Type(f, "GTextSyarat", "KTP, SURAT TANAH");
                     Ui.Click(f, "GButtonSimpan");
                     Ui.WaitFor(() => "KTP, SURAT TANAH".Equals(Db.Scalar("SELECT syarat FROM mslayanan WHERE nama_layanan = 'IZIN PEMANFAATAN RUANG'")));
 
                     Ui.Answer = DialogResult.Yes;
-                    Ui.WaitFor(() => Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
-                    Select(f, "Nama Layanan", "IZIN PEMANFAATAN RUANG");
+                    Ui.WaitFor(() => Screens.Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
+                    Screens.SelectRow(f, "Nama Layanan", "IZIN PEMANFAATAN RUANG");
                     Ui.Click(f, "GButtonDel");
-                    Ui.WaitFor(() => !Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
+                    Ui.WaitFor(() => !Screens.Column(f, "Nama Layanan").Contains("IZIN PEMANFAATAN RUANG"));
                     f.Close();
                 });
                 new DataLayanan().ShowDialog();
@@ -83,8 +73,8 @@ namespace SiMATARUANG.Tests
             Ui.Run(() =>
             {
                 var view = OpenPengajuan("Masuk");
-                Assert.Contains("RUMAH TINGGAL DI KAKASKASEN", Column(view, "Keterangan"));
-                Select(view, "Keterangan", "RUMAH TINGGAL DI KAKASKASEN");
+                Assert.Contains("RUMAH TINGGAL DI KAKASKASEN", Screens.Column(view, "Keterangan"));
+                Screens.SelectRow(view, "Keterangan", "RUMAH TINGGAL DI KAKASKASEN");
                 var files = Ui.Get<ListView>(view, "ListViewFile");
                 Assert.Equal(new[] { "#1", "#2" }, files.Items.Cast<ListViewItem>().Select(i => i.Text));
 
@@ -101,19 +91,19 @@ namespace SiMATARUANG.Tests
                 Ui.Answer = DialogResult.Yes;
                 Screens.Type(view, "GTextPesan", "Berkas lengkap, kami proses.");
                 Ui.Click(view, "GButtonTerima");
-                Ui.WaitFor(() => !Column(view, "Keterangan").Contains("RUMAH TINGGAL DI KAKASKASEN"));
+                Ui.WaitFor(() => !Screens.Column(view, "Keterangan").Contains("RUMAH TINGGAL DI KAKASKASEN"));
                 Assert.Equal("1", Status(1));
 
-                Select(view, "Keterangan", "RENCANA USAHA KECIL");
+                Screens.SelectRow(view, "Keterangan", "RENCANA USAHA KECIL");
                 Ui.Click(view, "GButtonTolak");
                 Assert.Contains("Isi pesan alasan penolakan untuk pemohon.", Ui.Messages);
                 Screens.Type(view, "GTextPesan", "Lokasi di luar wilayah.");
                 Ui.Click(view, "GButtonTolak");
-                Ui.WaitFor(() => !Column(view, "Keterangan").Contains("RENCANA USAHA KECIL"));
+                Ui.WaitFor(() => !Screens.Column(view, "Keterangan").Contains("RENCANA USAHA KECIL"));
                 Assert.Equal("9", Status(2));
 
                 var riwayat = OpenPengajuan("Riwayat");
-                Assert.Contains("RENCANA USAHA KECIL", Ui.Rows(Screens.Grid(riwayat)).Rows.Cast<DataRow>().Select(r => r["ket_pengajuan"].ToString()));
+                Assert.Contains("RENCANA USAHA KECIL", Screens.Column(riwayat, "ket_pengajuan"));
             });
         }
 
@@ -126,7 +116,7 @@ namespace SiMATARUANG.Tests
             Ui.Run(() =>
             {
                 var view = OpenPengajuan("Proses");
-                Select(view, "Layanan", "INFORMASI TATA RUANG");
+                Screens.SelectRow(view, "Layanan", "INFORMASI TATA RUANG");
                 var files = Ui.Get<ListView>(view, "ListViewFile");
 
                 Screens.Type(view, "GTextKetFile", "PETA LOKASI");
@@ -146,11 +136,11 @@ namespace SiMATARUANG.Tests
 
                 Screens.Type(view, "GTextPesan", "Silakan ambil di kantor.");
                 Ui.Click(view, "GButtonSelesai");
-                Ui.WaitFor(() => !Column(view, "Layanan").Contains("INFORMASI TATA RUANG") || !Screens.Grid(view).Visible);
+                Ui.WaitFor(() => !Screens.Column(view, "Layanan").Contains("INFORMASI TATA RUANG") || !Screens.Grid(view).Visible);
                 Assert.Equal("2", Status(3));
 
                 var riwayat = OpenPengajuan("Riwayat");
-                Assert.Contains("SELESAI", Column(riwayat, "Status"));
+                Assert.Contains("SELESAI", Screens.Column(riwayat, "Status"));
             });
         }
 
@@ -159,10 +149,10 @@ namespace SiMATARUANG.Tests
         {
             Db.Execute("INSERT INTO proses (pengajuan_id, user_id, tgl_mulai, tgl_selesai, pesan, status) VALUES (1, 3, NOW(), NOW(), 'PETUGAS LAIN', '2')");
             Session.Login();
-            Ui.Run(() => Assert.Contains("SARI PETUGAS", Column(OpenPengajuan("Riwayat"), "Petugas")));
+            Ui.Run(() => Assert.Contains("SARI PETUGAS", Screens.Column(OpenPengajuan("Riwayat"), "Petugas")));
 
             Session.Login("1271000000000003");
-            Ui.Run(() => Assert.Equal(new[] { "SARI PETUGAS" }, Column(OpenPengajuan("Riwayat"), "Petugas").Distinct()));
+            Ui.Run(() => Assert.Equal(new[] { "SARI PETUGAS" }, Screens.Column(OpenPengajuan("Riwayat"), "Petugas").Distinct()));
             Session.Login();
         }
 
@@ -184,19 +174,27 @@ namespace SiMATARUANG.Tests
         [Fact]
         public void RefusedRestCallLeavesDataUnchanged()
         {
+            // A pengajuan of its own: the sample ones are accepted, refused or processed by the other tests.
+            Db.Execute("INSERT INTO pengajuan (pemohon_id, layanan_id, tgl_buat, ket_pengajuan, status) VALUES (2, 1, NOW(), 'LAHAN PERTANIAN', '0')");
             Session.Login();
             object prosesBefore = Db.Scalar("SELECT COUNT(*) FROM proses");
             Globals.ApiTokenBdc = "bukan-token";
-            Ui.Run(() =>
+            try
             {
-                var view = OpenPengajuan("Masuk");
-                Select(view, "Keterangan", "TANAH KEBUN");
-                Ui.Answer = DialogResult.Yes;
-                Ui.Click(view, "GButtonTerima");
-                Ui.WaitFor(() => Ui.Messages.Count == 2);
-                Assert.Equal("Gagal proses pengajuan. Periksa koneksi internet atau hubungi admin.", Ui.Messages[1]);
-            });
-            Session.Login();
+                Ui.Run(() =>
+                {
+                    var view = OpenPengajuan("Masuk");
+                    Screens.SelectRow(view, "Keterangan", "LAHAN PERTANIAN");
+                    Ui.Answer = DialogResult.Yes;
+                    Ui.Click(view, "GButtonTerima");
+                    Ui.WaitFor(() => Ui.Messages.Count == 2);
+                    Assert.Equal("Gagal proses pengajuan. Periksa koneksi internet atau hubungi admin.", Ui.Messages[1]);
+                });
+            }
+            finally
+            {
+                Session.Login();
+            }
             Assert.Equal(prosesBefore, Db.Scalar("SELECT COUNT(*) FROM proses"));
         }
 
@@ -206,17 +204,14 @@ namespace SiMATARUANG.Tests
             Session.Login();
             Ui.Run(() =>
             {
-                var main = new Form { IsMdiContainer = true, Size = new Size(1200, 760) };
-                main.Show();
-                var view = new DataPercakapan { MdiParent = main };
-                view.Show();
+                var view = Screens.OpenView<DataPercakapan>();
                 Ui.WaitFor(() => Screens.Grid(view).Visible);
-                Assert.Equal(new[] { "LAMPU JALAN WALIAN", "PERBAIKAN JALAN KAKASKASEN" }, Column(view, "Usulan").OrderBy(u => u));
+                Assert.Equal(new[] { "LAMPU JALAN WALIAN", "PERBAIKAN JALAN KAKASKASEN" }, Screens.Column(view, "Usulan").OrderBy(u => u));
                 var gridView = Screens.Grid(view).Controls.OfType<DataGridView>().Single();
-                int unread = Array.IndexOf(Column(view, "Usulan"), "LAMPU JALAN WALIAN");
+                int unread = Array.IndexOf(Screens.Column(view, "Usulan"), "LAMPU JALAN WALIAN");
                 Assert.Equal(Color.ForestGreen.ToArgb(), gridView.Rows[unread].Cells[gridView.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index].InheritedStyle.BackColor.ToArgb());
 
-                Select(view, "Usulan", "LAMPU JALAN WALIAN");
+                Screens.SelectRow(view, "Usulan", "LAMPU JALAN WALIAN");
                 var chat = Ui.Get<RadChat>(view, "RadChatPesan");
                 Ui.WaitFor(() => chat.ChatElement.MessagesViewElement.Items.Count == 1);
                 Assert.Equal("MARIA RUMONDOR", chat.ChatElement.MessagesViewElement.Items[0].Author.Name);

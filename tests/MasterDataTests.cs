@@ -8,7 +8,6 @@ using Guna.UI2.WinForms;
 using id.go.torlator.simataruang.Views.DataEntry;
 using id.go.torlator.simataruang.Views.DataView;
 using SiMATARUANG.Tests.Support;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using Xunit;
 
 namespace SiMATARUANG.Tests
@@ -153,11 +152,12 @@ namespace SiMATARUANG.Tests
             });
         }
 
-        private static string Png(int size)
+        // A marker image of size x size pixels saved in format under name in the temporary folder.
+        private static string Marker(string name, int size, ImageFormat format)
         {
-            string fileName = Path.Combine(Path.GetTempPath(), $"marker{size}.png");
+            string fileName = Path.Combine(Path.GetTempPath(), name);
             using var bitmap = new Bitmap(size, size);
-            bitmap.Save(fileName, ImageFormat.Png);
+            bitmap.Save(fileName, format);
             return fileName;
         }
 
@@ -178,7 +178,7 @@ namespace SiMATARUANG.Tests
                     Ui.OnColorDialog(3);
                     Ui.Click(f, "GPanelColor");
                     colour = Ui.Get<Guna2Panel>(f, "GPanelColor").FillColor.ToArgb();
-                    Ui.OnFileDialog(Png(32));
+                    Ui.OnFileDialog(Marker("marker32.png", 32, ImageFormat.Png));
                     Ui.Click(f, "GButtonOpen");
                     Assert.Equal("MARKER32.PNG", Ui.Get<Guna2TextBox>(f, "GTextMarker").Text.ToUpper());
                     Ui.Click(f, "GButtonSimpan");
@@ -186,7 +186,7 @@ namespace SiMATARUANG.Tests
                 });
                 Ui.Click(view, "GButtonAdd");
 
-                DataRow row = Db.Row("SELECT id_kategori, peruntukan, warna_garis, icon_marker FROM msinfra_jenis WHERE nama_jenis = 'LAMPU JALAN'");
+                DataRow row = Db.Table("SELECT id_kategori, peruntukan, warna_garis, icon_marker FROM msinfra_jenis WHERE nama_jenis = 'LAMPU JALAN'").Rows[0];
                 Assert.Equal(1, row["id_kategori"]);
                 Assert.Equal(2, row["peruntukan"]);
                 Assert.Equal(colour, row["warna_garis"]);
@@ -214,12 +214,9 @@ namespace SiMATARUANG.Tests
         {
             Ui.Run(() =>
             {
-                string fileName = Png(kind == "big" ? 48 : 16);
-                if (kind == "jpeg")
-                {
-                    using var bitmap = new Bitmap(16, 16);
-                    bitmap.Save(fileName = Path.Combine(Path.GetTempPath(), "notpng.png"), ImageFormat.Jpeg);
-                }
+                string fileName = kind == "jpeg"
+                    ? Marker("notpng.png", 16, ImageFormat.Jpeg)
+                    : Marker("marker48.png", 48, ImageFormat.Png);
                 var form = new DataMstJenisInfra();
                 form.Show();
                 Ui.OnFileDialog(fileName);

@@ -10,7 +10,6 @@ using id.go.torlator.simataruang.Views.Common;
 using id.go.torlator.simataruang.Views.DataEntry;
 using id.go.torlator.simataruang.Views.DataView;
 using SiMATARUANG.Tests.Support;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using Xunit;
 
 namespace SiMATARUANG.Tests

@@ -16,12 +16,9 @@ namespace SiMATARUANG.Tests
 {
     public class StartTests
     {
-        private static readonly string Root = Path.GetFullPath(Path.Combine(
-            Path.GetDirectoryName(typeof(StartTests).Assembly.Location), "..", "..", "..", ".."));
-
         // The program started as its users start it, in its own process on this display.
         private static Process Start() =>
-            Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts", "start")) { UseShellExecute = false });
+            Process.Start(new ProcessStartInfo("bash", Path.Combine(Repo.Root, "scripts", "start")) { UseShellExecute = false });
 
         // Ids of the visible windows with this title (other tests' windows may be there too).
         private static string[] Windows(string title)

@@ -23,13 +23,15 @@ namespace id.go.torlator.simataruang.Helpers
         public Image BytesToImage(byte[] bytes)
         {
             using var stream = new MemoryStream(bytes);
-            return new Bitmap(Image.FromStream(stream));
+            using var image = Image.FromStream(stream);
+            return new Bitmap(image);
         }
 
         public byte[] ImageToByte(Image image, ImageFormat format)
         {
             using var stream = new MemoryStream();
-            new Bitmap(image).Save(stream, format);
+            using var bitmap = new Bitmap(image);
+            bitmap.Save(stream, format);
             return stream.ToArray();
         }
 

@@ -22,7 +22,7 @@ namespace AutoUpdaterDotNET
             try
             {
                 using var web = new WebClient();
-                web.Headers[HttpRequestHeader.UserAgent] = HttpUserAgent ?? "AutoUpdater";
+                web.Headers[HttpRequestHeader.UserAgent] = HttpUserAgent;
                 item = XDocument.Parse(web.DownloadString(appCast)).Root;
             }
             catch (Exception)

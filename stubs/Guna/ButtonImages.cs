@@ -21,7 +21,6 @@ namespace Guna.UI2.WinForms
             }
             Size size = ImageSize.IsEmpty ? Image.Size : ImageSize;
             int x = ImageAlign == HorizontalAlignment.Left ? bounds.Left + 4
-                : ImageAlign == HorizontalAlignment.Right ? bounds.Right - size.Width - 4
                 : bounds.Left + (bounds.Width - size.Width) / 2;
             int y = bounds.Top + (bounds.Height - size.Height) / 2;
             graphics.DrawImage(Image, new Rectangle(new Point(x, y), size));

@@ -73,9 +73,7 @@ namespace Guna.UI2.WinForms
             set
             {
                 textAlign = value;
-                base.TextAlign = value == HorizontalAlignment.Left ? ContentAlignment.MiddleLeft
-                    : value == HorizontalAlignment.Right ? ContentAlignment.MiddleRight
-                    : ContentAlignment.MiddleCenter;
+                base.TextAlign = value == HorizontalAlignment.Left ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
             }
         }
 

@@ -23,8 +23,8 @@ internal static class ChatEndpoints
 
     private static async Task<IResult> Pesan(int room, IConfiguration config)
     {
-        await using var conn = await SitrEndpoints.OpenDbAsync(config);
-        await using var cmd = SitrEndpoints.Sql(conn, null,
+        await using var conn = await Db.OpenAsync(config);
+        await using var cmd = Db.Sql(conn, null,
             "SELECT m.waktu, m.pengirim_id, m.jenis, IF(m.jenis = '2', u.nama_lengkap, b.nama), m.pesan, m.usulan_id, m.dibaca, m.pesan_id " +
             "FROM chat_pesan AS m LEFT JOIN pengguna AS u ON m.jenis = '2' AND u.id_user = m.pengirim_id " +
             "LEFT JOIN pemohon AS b ON m.jenis = '1' AND b.pemohon_id = m.pengirim_id " +
@@ -58,8 +58,8 @@ internal static class ChatEndpoints
         if (Encoding.UTF8.GetByteCount(body.Pesan) > 65535) return Results.BadRequest("Pesan terlalu panjang.");
         if (body.IdRoom is null || body.IdUser is null) return Results.BadRequest("Data pesan tidak lengkap.");
 
-        await using var conn = await SitrEndpoints.OpenDbAsync(config);
-        await using var cmd = SitrEndpoints.Sql(conn, null,
+        await using var conn = await Db.OpenAsync(config);
+        await using var cmd = Db.Sql(conn, null,
             "INSERT INTO chat_pesan (usulan_id, pengirim_id, jenis, pesan, waktu, dibaca) " +
             "SELECT usulan_id, @user, '2', @pesan, NOW(), '1' FROM chat_room WHERE usulan_id = @room",
             ("@user", body.IdUser), ("@pesan", body.Pesan), ("@room", body.IdRoom));

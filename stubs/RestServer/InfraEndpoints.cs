@@ -3,8 +3,6 @@
 //   POST /api/infra/uploadcover    multipart: JenisInfra, file FromFile -> 200 "<new name>" (JSON string)
 //   POST /api/infra/deletecover    form: JenisInfra, NamaFile           -> 200 | 404
 //   POST /api/infra/downloadcover  JSON {jenisInfra, namaFile}          -> 200 bytes | 404
-// Further groups (survey files, BDC requests and chat, the update XML) go in files of their own
-// in the same style: a Map... extension called from Program.cs, names checked through Storage.
 namespace RestServer;
 
 internal static class InfraEndpoints

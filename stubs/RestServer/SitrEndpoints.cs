@@ -60,9 +60,9 @@ internal static class SitrEndpoints
         if (body.IdUser is null || body.IdPengajuan is null) return Results.BadRequest("Data pengajuan tidak lengkap.");
         if (body.Pesan?.Length > 255) return Results.BadRequest("Pesan terlalu panjang.");
 
-        await using var conn = await OpenDbAsync(config);
+        await using var conn = await Db.OpenAsync(config);
         await using var tx = await conn.BeginTransactionAsync();
-        await using (var update = Sql(conn, tx,
+        await using (var update = Db.Sql(conn, tx,
             "UPDATE pengajuan SET status = @status WHERE pengajuan_id = @id AND status = '0'",
             ("@status", status), ("@id", body.IdPengajuan)))
         {
@@ -71,7 +71,7 @@ internal static class SitrEndpoints
                     ? Results.Conflict("Pengajuan tidak sedang menunggu.")
                     : Results.NotFound("Pengajuan tidak ditemukan.");
         }
-        await using (var insert = Sql(conn, tx,
+        await using (var insert = Db.Sql(conn, tx,
             "INSERT INTO proses (pengajuan_id, user_id, tgl_mulai, tgl_selesai, pesan, status) " +
             "VALUES (@id, @user, NOW(), IF(@status = '9', NOW(), NULL), @pesan, @status)",
             ("@id", body.IdPengajuan), ("@user", body.IdUser), ("@pesan", body.Pesan), ("@status", status)))
@@ -94,9 +94,9 @@ internal static class SitrEndpoints
         if (!Storage.IsPlainName(namaFile) || namaFile.Length > 150) return Results.BadRequest("Nama file tidak valid.");
         if (ketFile?.Length > 255) return Results.BadRequest("Keterangan file terlalu panjang.");
 
-        await using var conn = await OpenDbAsync(config);
+        await using var conn = await Db.OpenAsync(config);
         await using var tx = await conn.BeginTransactionAsync();
-        await using (var check = Sql(conn, tx,
+        await using (var check = Db.Sql(conn, tx,
             "SELECT status FROM proses WHERE proses_id = @proses AND pengajuan_id = @id FOR UPDATE",
             ("@proses", idProses), ("@id", idPengajuan)))
         {
@@ -109,7 +109,7 @@ internal static class SitrEndpoints
         if (simpan is null) return Results.BadRequest("Data proses tidak valid.");
         try
         {
-            await using var insert = Sql(conn, tx,
+            await using var insert = Db.Sql(conn, tx,
                 "INSERT INTO proses_files (proses_id, nama_file, file_simpan, ket_file) VALUES (@proses, @nama, @simpan, @ket)",
                 ("@proses", idProses), ("@nama", namaFile), ("@simpan", simpan), ("@ket", ketFile));
             await insert.ExecuteNonQueryAsync();
@@ -129,10 +129,10 @@ internal static class SitrEndpoints
         if (body.IdPengajuan is null || body.IdFile is null || string.IsNullOrEmpty(body.NamaFile))
             return Results.BadRequest("Data file tidak lengkap.");
 
-        await using var conn = await OpenDbAsync(config);
+        await using var conn = await Db.OpenAsync(config);
         int prosesId;
         string simpan;
-        await using (var find = Sql(conn, null,
+        await using (var find = Db.Sql(conn, null,
             "SELECT f.proses_id, f.file_simpan FROM proses_files AS f INNER JOIN proses AS p ON f.proses_id = p.proses_id " +
             "WHERE f.file_id = @file AND p.pengajuan_id = @id AND (f.nama_file = @nama OR f.file_simpan = @nama)",
             ("@file", body.IdFile), ("@id", body.IdPengajuan), ("@nama", body.NamaFile)))
@@ -142,7 +142,7 @@ internal static class SitrEndpoints
             prosesId = reader.GetInt32(0);
             simpan = reader.GetString(1);
         }
-        await using (var delete = Sql(conn, null, "DELETE FROM proses_files WHERE file_id = @file", ("@file", body.IdFile)))
+        await using (var delete = Db.Sql(conn, null, "DELETE FROM proses_files WHERE file_id = @file", ("@file", body.IdFile)))
         {
             if (await delete.ExecuteNonQueryAsync() == 0) return Results.NotFound("File tidak ditemukan.");
         }
@@ -155,8 +155,8 @@ internal static class SitrEndpoints
     // PengajuanRest memanggilnya dua kali (ExecuteGetAsync lalu DownloadDataAsync).
     private static async Task<IResult> DownloadHasil(int id, Storage storage, IConfiguration config)
     {
-        await using var conn = await OpenDbAsync(config);
-        await using var find = Sql(conn, null, "SELECT proses_id, file_simpan FROM proses_files WHERE file_id = @file", ("@file", id));
+        await using var conn = await Db.OpenAsync(config);
+        await using var find = Db.Sql(conn, null, "SELECT proses_id, file_simpan FROM proses_files WHERE file_id = @file", ("@file", id));
         await using var reader = await find.ExecuteReaderAsync();
         if (!await reader.ReadAsync()) return Results.NotFound("File tidak ditemukan.");
         return storage.Send("hasil", reader.GetInt32(0).ToString(), reader.GetString(1));
@@ -166,9 +166,9 @@ internal static class SitrEndpoints
     {
         if (msg?.Length > 255) return Results.BadRequest("Pesan terlalu panjang.");
 
-        await using var conn = await OpenDbAsync(config);
+        await using var conn = await Db.OpenAsync(config);
         await using var tx = await conn.BeginTransactionAsync();
-        await using (var update = Sql(conn, tx,
+        await using (var update = Db.Sql(conn, tx,
             "UPDATE proses SET status = '2', tgl_selesai = NOW(), pesan = @msg WHERE proses_id = @id AND status = '1'",
             ("@msg", msg), ("@id", id)))
         {
@@ -177,7 +177,7 @@ internal static class SitrEndpoints
                     ? Results.Conflict("Proses tidak sedang berjalan.")
                     : Results.NotFound("Proses tidak ditemukan.");
         }
-        await using (var pengajuan = Sql(conn, tx,
+        await using (var pengajuan = Db.Sql(conn, tx,
             "UPDATE pengajuan SET status = '2' WHERE pengajuan_id = (SELECT pengajuan_id FROM proses WHERE proses_id = @id)",
             ("@id", id)))
         {
@@ -191,27 +191,10 @@ internal static class SitrEndpoints
 
     private record HapusRequest(int? IdUser, int? IdPengajuan, int? IdFile, string? NamaFile);
 
-    // Koneksi terbuka ke basis data simataruang (ConnectionStrings:simataruang).
-    internal static async Task<MySqlConnection> OpenDbAsync(IConfiguration config)
-    {
-        var conn = new MySqlConnection(config.GetConnectionString("simataruang"));
-        await conn.OpenAsync();
-        return conn;
-    }
-
-    // Perintah SQL dengan parameter bernama; null menjadi NULL.
-    internal static MySqlCommand Sql(MySqlConnection conn, MySqlTransaction? tx, string sql,
-        params (string Name, object? Value)[] parameters)
-    {
-        var cmd = new MySqlCommand(sql, conn, tx);
-        foreach (var (name, value) in parameters) cmd.Parameters.AddWithValue(name, value ?? DBNull.Value);
-        return cmd;
-    }
-
     private static async Task<bool> ExistsAsync(MySqlConnection conn, MySqlTransaction? tx, string sql,
         params (string Name, object? Value)[] parameters)
     {
-        await using var cmd = Sql(conn, tx, sql, parameters);
+        await using var cmd = Db.Sql(conn, tx, sql, parameters);
         return await cmd.ExecuteScalarAsync() is not null;
     }
 }

@@ -7,7 +7,7 @@ namespace RestServer;
 
 internal sealed partial class Storage
 {
-    public string Root { get; }
+    private string Root { get; }
 
     public Storage(string root)
     {

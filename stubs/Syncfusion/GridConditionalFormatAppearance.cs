@@ -1,15 +1,12 @@
 // Stand-in for the Appearance of Syncfusion.Windows.Forms.Grid.Grouping.GridConditionalFormatDescriptor.
-using System;
-
 namespace Syncfusion.Windows.Forms.Grid.Grouping
 {
     public class GridConditionalFormatAppearance
     {
-        internal GridConditionalFormatAppearance(Action changed)
+        internal GridConditionalFormatAppearance()
         {
-            AnyRecordFieldCell = new GridTableCellStyleInfo { Changed = changed };
         }
 
-        public GridTableCellStyleInfo AnyRecordFieldCell { get; }
+        public GridTableCellStyleInfo AnyRecordFieldCell { get; } = new GridTableCellStyleInfo();
     }
 }

@@ -21,23 +21,12 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         public void Add(GridConditionalFormatDescriptor descriptor)
         {
-            if (descriptor == null)
-            {
-                throw new ArgumentNullException(nameof(descriptor));
-            }
-
-            descriptor.Changed = _changed;
             _items.Add(descriptor);
             _changed();
         }
 
         public void Clear()
         {
-            foreach (GridConditionalFormatDescriptor descriptor in _items)
-            {
-                descriptor.Changed = null;
-            }
-
             _items.Clear();
             _changed();
         }

@@ -30,7 +30,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         {
             _grid = new InnerGrid(this)
             {
-                Name = "GridTableControl",
                 Dock = DockStyle.Fill,
                 ReadOnly = true,
                 AllowUserToAddRows = false,
@@ -75,7 +74,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         public event GridTableControlCellClickEventHandler TableControlCellDoubleClick;
 
-        // A BindingSource, DataTable or DataView. Assigning (even the same object again) shows the data anew,
+        // A BindingSource over a DataTable. Assigning (even the same object again) shows the data anew,
         // with every column visible and no row selected. Later changes of the list (ListChanged) are shown too.
         [DefaultValue(null)]
         public object DataSource
@@ -89,14 +88,14 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 }
 
                 _dataSource = value;
-                _list = ResolveList(value);
+                _list = value as IList;
                 if (_list is IBindingList newList)
                 {
                     newList.ListChanged += OnListChanged;
                 }
 
                 TableDescriptor.VisibleColumns.Reset();
-                Fill(true);
+                Fill();
             }
         }
 
@@ -192,7 +191,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         internal Record GetCurrentRecord()
         {
-            object item = SelectedRow()?.Tag;
+            var item = SelectedRow()?.Tag as DataRowView;
             return item == null ? null : new Record(item);
         }
 
@@ -227,86 +226,39 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             base.Dispose(disposing);
         }
 
-        // A DataTable shows its DefaultView; a BindingSource or DataView is the list itself.
-        private static IList ResolveList(object source)
-        {
-            if (source is IListSource listSource)
-            {
-                return listSource.GetList();
-            }
-
-            return source as IList;
-        }
-
-        private PropertyDescriptorCollection GetFields()
-        {
-            if (_list is ITypedList typed)
-            {
-                return typed.GetItemProperties(null);
-            }
-
-            if (_list != null && _list.Count > 0 && _list[0] != null)
-            {
-                return TypeDescriptor.GetProperties(_list[0]);
-            }
-
-            return PropertyDescriptorCollection.Empty;
-        }
-
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke((MethodInvoker)(() => Fill(false)));
-                return;
-            }
-
-            Fill(false);
+            Fill();
         }
 
-        // Shows the list again. A new data source starts with new columns and no selection; a refresh of the
-        // same one keeps the columns (if the fields are the same) and the selected record (if it is still there).
-        private void Fill(bool newSource)
+        // Shows the list again, with new columns and no selection (the callers bind a new DataTable each time).
+        private void Fill()
         {
-            object keep = newSource ? null : _selectedItem;
             _filling = true;
             try
             {
                 ClearCurrent();
                 _grid.Rows.Clear();
 
-                var fields = new List<PropertyDescriptor>();
-                foreach (PropertyDescriptor field in GetFields())
-                {
-                    if (field.IsBrowsable && !typeof(IBindingList).IsAssignableFrom(field.PropertyType))
-                    {
-                        fields.Add(field);
-                    }
-                }
-
-                bool sameColumns = !newSource && SameFields(fields);
                 _fields.Clear();
-                _fields.AddRange(fields);
-                if (!sameColumns)
+                _grid.Columns.Clear();
+                foreach (PropertyDescriptor field in ((ITypedList)_list).GetItemProperties(null))
                 {
-                    _grid.Columns.Clear();
-                    foreach (PropertyDescriptor field in _fields)
+                    _fields.Add(field);
+                    var column = new DataGridViewTextBoxColumn
                     {
-                        var column = new DataGridViewTextBoxColumn
-                        {
-                            Name = field.Name,
-                            DataPropertyName = field.Name,
-                            HeaderText = field.DisplayName,
-                            ValueType = field.PropertyType,
-                            SortMode = DataGridViewColumnSortMode.Automatic
-                        };
-                        _grid.Columns.Add(column);
-                    }
-
-                    ApplyHiddenColumns();
+                        Name = field.Name,
+                        DataPropertyName = field.Name,
+                        HeaderText = field.DisplayName,
+                        ValueType = field.PropertyType,
+                        SortMode = DataGridViewColumnSortMode.Automatic
+                    };
+                    _grid.Columns.Add(column);
                 }
 
-                if (_list != null && _fields.Count > 0)
+                ApplyHiddenColumns();
+
+                if (_fields.Count > 0)
                 {
                     var rows = new List<DataGridViewRow>();
                     foreach (object item in _list)
@@ -327,7 +279,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 }
 
                 ApplyRowStyles();
-                RestoreSelection(keep);
+                ClearCurrent();
             }
             finally
             {
@@ -335,24 +287,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             }
 
             NotifySelection();
-        }
-
-        private bool SameFields(List<PropertyDescriptor> fields)
-        {
-            if (fields.Count != _fields.Count)
-            {
-                return false;
-            }
-
-            for (int i = 0; i < fields.Count; i++)
-            {
-                if (fields[i].Name != _fields[i].Name || fields[i].PropertyType != _fields[i].PropertyType)
-                {
-                    return false;
-                }
-            }
-
-            return true;
         }
 
         private void OnTableOptionsChanged(string propertyName)
@@ -513,8 +447,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 return;
             }
 
-            var inner = new GridCellClickEventArgs(e.RowIndex, e.ColumnIndex);
-            TableControlCellDoubleClick?.Invoke(this, new GridTableControlCellClickEventArgs(inner));
+            TableControlCellDoubleClick?.Invoke(this, new GridTableControlCellClickEventArgs());
         }
 
         private void ApplyHiddenColumns()
@@ -553,8 +486,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             }
 
             GridTableOptionsStore options = TableDescriptor.TableOptions;
-            _grid.MultiSelect = options.ListBoxSelectionMode == SelectionMode.MultiSimple
-                || options.ListBoxSelectionMode == SelectionMode.MultiExtended;
             _grid.RowHeadersVisible = options.ShowRowHeader;
             _grid.ColumnHeadersVisible = TopLevelGroupOptions.ShowColumnHeaders;
             if (options.ColumnHeaderRowHeight > 0)
@@ -573,7 +504,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             cells.SelectionForeColor = options.SelectionTextColor.IsEmpty ? SystemColors.HighlightText : options.SelectionTextColor;
 
             GridTableCellStyleInfo header = Appearance.ColumnHeaderCell;
-            _grid.EnableHeadersVisualStyles = header.Interior == null && header.TextColor.IsEmpty;
+            _grid.EnableHeadersVisualStyles = header.Interior == null;
             ApplyCellStyle(header, _grid.ColumnHeadersDefaultCellStyle, SystemColors.Control, SystemColors.WindowText);
 
             _dropArea.Visible = _showGroupDropArea;
@@ -590,18 +521,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
             if (style.HasVerticalAlignment)
             {
-                switch (style.VerticalAlignment)
-                {
-                    case GridVerticalAlignment.Middle:
-                        target.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        break;
-                    case GridVerticalAlignment.Bottom:
-                        target.Alignment = DataGridViewContentAlignment.BottomLeft;
-                        break;
-                    default:
-                        target.Alignment = DataGridViewContentAlignment.TopLeft;
-                        break;
-                }
+                target.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
         }
 
@@ -628,26 +548,23 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
                 Color back = Color.Empty;
                 Color fore = Color.Empty;
-                DataRow dataRow = (row.Tag as DataRowView)?.Row ?? row.Tag as DataRow;
-                if (dataRow != null && dataRow.Table != null)
+                DataRow dataRow = ((DataRowView)row.Tag).Row;
+                foreach (GridConditionalFormatDescriptor format in TableDescriptor.ConditionalFormats.Items)
                 {
-                    foreach (GridConditionalFormatDescriptor format in TableDescriptor.ConditionalFormats.Items)
+                    if (!Matches(format, dataRow, matches))
                     {
-                        if (!Matches(format, dataRow, matches))
-                        {
-                            continue;
-                        }
+                        continue;
+                    }
 
-                        GridTableCellStyleInfo style = format.Appearance.AnyRecordFieldCell;
-                        if (style.Interior != null)
-                        {
-                            back = style.Interior.BackColor;
-                        }
+                    GridTableCellStyleInfo style = format.Appearance.AnyRecordFieldCell;
+                    if (style.Interior != null)
+                    {
+                        back = style.Interior.BackColor;
+                    }
 
-                        if (!style.TextColor.IsEmpty)
-                        {
-                            fore = style.TextColor;
-                        }
+                    if (!style.TextColor.IsEmpty)
+                    {
+                        fore = style.TextColor;
                     }
                 }
 

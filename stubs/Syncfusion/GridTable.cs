@@ -6,7 +6,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
     public class GridTable
     {
         private readonly GridGroupingControl _owner;
-        private int _defaultRecordRowHeight;
 
         internal GridTable(GridGroupingControl owner)
         {
@@ -21,12 +20,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         public int DefaultRecordRowHeight
         {
-            get { return _defaultRecordRowHeight; }
-            set
-            {
-                _defaultRecordRowHeight = value;
-                _owner.SetRecordRowHeight(value);
-            }
+            set { _owner.SetRecordRowHeight(value); }
         }
     }
 }

@@ -51,7 +51,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         public GridVerticalAlignment VerticalAlignment
         {
-            get { return _verticalAlignment ?? GridVerticalAlignment.Top; }
+            get { return _verticalAlignment.GetValueOrDefault(); }
             set
             {
                 _verticalAlignment = value;

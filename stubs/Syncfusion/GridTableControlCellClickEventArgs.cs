@@ -7,11 +7,8 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
     public class GridTableControlCellClickEventArgs : EventArgs
     {
-        internal GridTableControlCellClickEventArgs(GridCellClickEventArgs inner)
+        internal GridTableControlCellClickEventArgs()
         {
-            Inner = inner;
         }
-
-        public GridCellClickEventArgs Inner { get; }
     }
 }

@@ -7,10 +7,8 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 {
     public class GridTableOptionsStore
     {
-        private int _captionRowHeight;
         private int _columnHeaderRowHeight;
         private int _recordRowHeight;
-        private SelectionMode _listBoxSelectionMode = SelectionMode.One;
         private bool _showRowHeader;
         private Color _selectionBackColor = Color.Empty;
         private Color _selectionTextColor = Color.Empty;
@@ -22,15 +20,8 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         // Called with the name of the property that changed.
         internal Action<string> Changed;
 
-        public int CaptionRowHeight
-        {
-            get { return _captionRowHeight; }
-            set
-            {
-                _captionRowHeight = value;
-                Changed?.Invoke(nameof(CaptionRowHeight));
-            }
-        }
+        // Kept only: the stand-in shows no caption row.
+        public int CaptionRowHeight { get; set; }
 
         public int ColumnHeaderRowHeight
         {
@@ -52,15 +43,8 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             }
         }
 
-        public SelectionMode ListBoxSelectionMode
-        {
-            get { return _listBoxSelectionMode; }
-            set
-            {
-                _listBoxSelectionMode = value;
-                Changed?.Invoke(nameof(ListBoxSelectionMode));
-            }
-        }
+        // Kept only: the stand-in always selects one row.
+        public SelectionMode ListBoxSelectionMode { get; set; } = SelectionMode.One;
 
         public bool ShowRowHeader
         {

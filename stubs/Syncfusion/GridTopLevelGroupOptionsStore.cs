@@ -6,7 +6,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
     public class GridTopLevelGroupOptionsStore
     {
         private bool _showColumnHeaders = true;
-        private bool _showCaption = true;
         private readonly Action _changed;
 
         internal GridTopLevelGroupOptionsStore(Action changed)
@@ -25,14 +24,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         }
 
         // Kept only: the stand-in shows no caption row.
-        public bool ShowCaption
-        {
-            get { return _showCaption; }
-            set
-            {
-                _showCaption = value;
-                _changed();
-            }
-        }
+        public bool ShowCaption { get; set; } = true;
     }
 }

@@ -3,8 +3,6 @@ namespace Syncfusion.Windows.Forms.Grid
 {
     public enum GridVerticalAlignment
     {
-        Top,
-        Middle,
-        Bottom
+        Middle
     }
 }

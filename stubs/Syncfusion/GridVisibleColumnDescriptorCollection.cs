@@ -30,7 +30,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
         internal bool IsRemoved(string name)
         {
-            return !string.IsNullOrEmpty(name) && _removed.Contains(name);
+            return _removed.Contains(name);
         }
 
         // A new data source shows every column again.

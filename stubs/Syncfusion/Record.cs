@@ -1,14 +1,13 @@
 // Stand-in for Syncfusion.Grouping.Record: one row of the bound data.
-using System.ComponentModel;
 using System.Data;
 
 namespace Syncfusion.Grouping
 {
     public class Record
     {
-        private readonly object _item;
+        private readonly DataRowView _item;
 
-        internal Record(object item)
+        internal Record(DataRowView item)
         {
             _item = item;
         }
@@ -16,28 +15,7 @@ namespace Syncfusion.Grouping
         // Value of the named column of this row (hidden columns too); null when there is no such column.
         public object GetValue(string fieldName)
         {
-            if (_item == null || string.IsNullOrEmpty(fieldName))
-            {
-                return null;
-            }
-
-            if (_item is DataRowView view)
-            {
-                if (!view.Row.Table.Columns.Contains(fieldName))
-                {
-                    return null;
-                }
-
-                return view[fieldName];
-            }
-
-            if (_item is DataRow row)
-            {
-                return row.Table.Columns.Contains(fieldName) ? row[fieldName] : null;
-            }
-
-            PropertyDescriptor property = TypeDescriptor.GetProperties(_item).Find(fieldName, false);
-            return property?.GetValue(_item);
+            return _item.Row.Table.Columns.Contains(fieldName) ? _item[fieldName] : null;
         }
     }
 }

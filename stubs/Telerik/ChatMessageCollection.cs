@@ -18,18 +18,6 @@ namespace Telerik.WinControls.UI
             OnChanged();
         }
 
-        protected override void SetItem(int index, ChatMessage item)
-        {
-            base.SetItem(index, item);
-            OnChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            OnChanged();
-        }
-
         protected override void ClearItems()
         {
             base.ClearItems();

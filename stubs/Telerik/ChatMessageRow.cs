@@ -28,8 +28,6 @@ namespace Telerik.WinControls.UI
         public ChatMessageRow(ChatMessage message, Font boldFont)
         {
             Message = message;
-            Tag = message;
-            Name = "Pesan";
             this.boldFont = boldFont;
 
             var author = message.Author;
@@ -37,7 +35,6 @@ namespace Telerik.WinControls.UI
 
             pictureBoxAvatar = new PictureBox
             {
-                Name = "PictureBoxAvatar",
                 Size = new Size(AvatarSize, AvatarSize),
                 SizeMode = PictureBoxSizeMode.Zoom,
                 Image = author?.Avatar,
@@ -45,7 +42,6 @@ namespace Telerik.WinControls.UI
             };
             labelPengirim = new Label
             {
-                Name = "LabelPengirim",
                 AutoSize = false,
                 AutoEllipsis = true,
                 Font = boldFont,
@@ -53,18 +49,16 @@ namespace Telerik.WinControls.UI
             };
             labelWaktu = new Label
             {
-                Name = "LabelWaktu",
                 AutoSize = false,
                 ForeColor = Color.DimGray,
                 Text = FormatTime(message.TimeStamp)
             };
             labelPesan = new Label
             {
-                Name = "LabelPesan",
                 AutoSize = false,
                 Text = text ?? string.Empty
             };
-            panelBubble = new Panel { Name = "PanelBubble" };
+            panelBubble = new Panel();
             panelBubble.Controls.Add(labelPengirim);
             panelBubble.Controls.Add(labelWaktu);
             panelBubble.Controls.Add(labelPesan);

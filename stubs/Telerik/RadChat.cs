@@ -26,13 +26,11 @@ namespace Telerik.WinControls.UI
 
             panelDaftarPesan = new Panel
             {
-                Name = "PanelDaftarPesan",
                 Location = Point.Empty,
                 BackColor = Color.White
             };
             panelScroll = new Panel
             {
-                Name = "PanelScroll",
                 Dock = DockStyle.Fill,
                 AutoScroll = true,
                 BackColor = Color.White
@@ -57,7 +55,6 @@ namespace Telerik.WinControls.UI
             buttonKirim.Click += (sender, e) => Send();
             panelKirim = new Panel
             {
-                Name = "PanelKirim",
                 Dock = DockStyle.Bottom,
                 Height = Math.Max(textBoxPesan.PreferredHeight, buttonKirim.Height) + 8,
                 Padding = new Padding(4)
@@ -138,10 +135,6 @@ namespace Telerik.WinControls.UI
         private void Send()
         {
             var text = textBoxPesan.Text;
-            if (string.IsNullOrWhiteSpace(text))
-            {
-                return;
-            }
             textBoxPesan.Clear();
             SendMessage?.Invoke(this, new SendMessageEventArgs(new ChatTextMessage(text, author, DateTime.Now)));
         }

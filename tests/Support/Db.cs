@@ -37,11 +37,5 @@ namespace SiMATARUANG.Tests.Support
             table.Load(cmd.ExecuteReader());
             return table;
         }
-
-        public static DataRow Row(string sql)
-        {
-            DataTable table = Table(sql);
-            return table.Rows.Count > 0 ? table.Rows[0] : null;
-        }
     }
 }

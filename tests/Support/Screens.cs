@@ -9,12 +9,13 @@ namespace SiMATARUANG.Tests.Support
     // The program's list views as a user meets them.
     internal static class Screens
     {
-        // Opens the view as MainForm does: an MDI child of the main window.
-        public static T OpenView<T>() where T : Form, new()
+        // Opens the view as MainForm does: an MDI child of the main window; init sets it up before it shows.
+        public static T OpenView<T>(System.Action<T> init = null) where T : Form, new()
         {
             var main = new Form { IsMdiContainer = true, Size = new Size(1000, 700) };
             main.Show();
             var view = new T { MdiParent = main };
+            init?.Invoke(view);
             view.Show();
             Ui.Pump();
             return view;
@@ -22,8 +23,9 @@ namespace SiMATARUANG.Tests.Support
 
         public static GridGroupingControl Grid(Form view) => Ui.Get<GridGroupingControl>(view, "DataGGC");
 
+        // The column's values, none while the grid is hidden (the program hides it while it loads).
         public static string[] Column(Form view, string column) =>
-            Ui.Rows(Grid(view)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+            Grid(view).Visible ? Ui.Rows(Grid(view)).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray() : new string[0];
 
         public static void SelectRow(Form view, string column, string value) =>
             Ui.Select(Grid(view), System.Array.IndexOf(Column(view, column), value));

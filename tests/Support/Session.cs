@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using id.go.torlator.simataruang.Controllers;
-using id.go.torlator.simataruang.Helpers;
 
 namespace SiMATARUANG.Tests.Support
 {

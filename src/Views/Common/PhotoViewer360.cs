@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Windows.Forms;
-
 using id.go.torlator.simataruang.Helpers;
 
 namespace id.go.torlator.simataruang.Views.Common
@@ -16,7 +15,6 @@ namespace id.go.torlator.simataruang.Views.Common
         public string TitleH1;
         public string TitleH2;
 
-        private MemoryStream _imageStream;
         private Image _image;
         private Bitmap _scaled;
         // Posisi x (piksel foto yang sudah diskalakan) yang tampil di tepi kiri panel, 0 <= _scrollX < lebar.
@@ -48,13 +46,10 @@ namespace id.go.torlator.simataruang.Views.Common
             try
             {
                 // Dibaca ke memori agar file tidak terkunci selama foto ditampilkan.
-                _imageStream = new MemoryStream(File.ReadAllBytes(FileName));
-                _image = Image.FromStream(_imageStream);
+                _image = new ImageHelper().BytesToImage(File.ReadAllBytes(FileName));
             }
             catch (Exception ex)
             {
-                _imageStream?.Dispose();
-                _imageStream = null;
                 _errorText = "Foto tidak dapat dibuka.";
                 DebugHelper.ErrorLog("FOTO", "360", nameof(PhotoViewer360), nameof(PhotoViewer360_Load), ex, false);
             }
@@ -67,8 +62,6 @@ namespace id.go.torlator.simataruang.Views.Common
             _scaled = null;
             _image?.Dispose();
             _image = null;
-            _imageStream?.Dispose();
-            _imageStream = null;
         }
 
         // Foto yang diskalakan setinggi panel (rasio tetap), dibuat ulang bila tinggi panel berubah.

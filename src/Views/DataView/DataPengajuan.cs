@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
@@ -29,7 +28,6 @@ namespace id.go.torlator.simataruang.Views.DataView
         {
             InitializeComponent();
             gpnTitle.FillColor = Globals.PrimaryAccentColor;
-            _pengajuanController.WorkFolder = _tempFolder;
         }
 
         private bool IsMasuk => InJenisData == "Masuk";

@@ -45,6 +45,7 @@ namespace id.go.torlator.simataruang.Views.DataView
 
             // Ruang lain: pesan dimuat ulang seluruhnya.
             _idRoom = idRoom;
+            RadChatPesan.ChatElement.MessagesViewElement.Items.Clear();
             _chatPesan = new ChatController();
             await LoadPesan();
             _chatController.UpdateStatusBaca(_idRoom);

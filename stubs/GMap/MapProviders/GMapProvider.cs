@@ -7,7 +7,6 @@ namespace GMap.NET.MapProviders
         {
         }
 
-        // Drawn in a corner of the map.
         public abstract string Name { get; }
     }
 }

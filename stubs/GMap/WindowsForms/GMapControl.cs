@@ -14,24 +14,19 @@ namespace GMap.NET.WindowsForms
 
     public delegate void MarkerLeave(GMapMarker item);
 
-    // No tiles: draws a plain background with a faint latitude/longitude graticule, then the
-    // overlays' polygons, routes and markers at their Web-Mercator pixel positions (256-pixel
-    // tiles, a world 256 * 2^Zoom pixels wide) around Position, which is the centre of the control.
+    // No tiles: draws a plain background, then the overlays' polygons, routes and markers at their
+    // Web-Mercator pixel positions (256-pixel tiles, a world 256 * 2^Zoom pixels wide) around Position,
+    // which is the centre of the control.
     // A marker's picture is anchored bottom-centre on its position, like a pin.
     public class GMapControl : UserControl
     {
         private const double MaxLatitude = 85.05112878;
         private const float MaxPixel = 1000000f;
 
-        private GMapProvider mapProvider;
         private PointLatLng position;
         private double zoom = 2;
         private int minZoom = 2;
         private int maxZoom = 24;
-        private bool showCenter = true;
-        private bool markersEnabled = true;
-        private bool polygonsEnabled = true;
-        private bool routesEnabled = true;
         private Color emptyTileColor = Color.FromArgb(222, 230, 214);
 
         private bool dragging;
@@ -55,15 +50,8 @@ namespace GMap.NET.WindowsForms
 
         public ObservableCollection<GMapOverlay> Overlays { get; }
 
-        public GMapProvider MapProvider
-        {
-            get { return mapProvider; }
-            set
-            {
-                mapProvider = value;
-                Invalidate();
-            }
-        }
+        // Kept only: there are no tiles to load.
+        public GMapProvider MapProvider { get; set; }
 
         // The point at the centre of the control.
         public PointLatLng Position
@@ -131,47 +119,6 @@ namespace GMap.NET.WindowsForms
 
         public MouseWheelZoomType MouseWheelZoomType { get; set; }
 
-        // Draws a small cross at the centre.
-        public bool ShowCenter
-        {
-            get { return showCenter; }
-            set
-            {
-                showCenter = value;
-                Invalidate();
-            }
-        }
-
-        public bool MarkersEnabled
-        {
-            get { return markersEnabled; }
-            set
-            {
-                markersEnabled = value;
-                Invalidate();
-            }
-        }
-
-        public bool PolygonsEnabled
-        {
-            get { return polygonsEnabled; }
-            set
-            {
-                polygonsEnabled = value;
-                Invalidate();
-            }
-        }
-
-        public bool RoutesEnabled
-        {
-            get { return routesEnabled; }
-            set
-            {
-                routesEnabled = value;
-                Invalidate();
-            }
-        }
-
         // The background of the map (there are no tiles).
         public Color EmptyTileColor
         {
@@ -184,6 +131,14 @@ namespace GMap.NET.WindowsForms
         }
 
         // Kept only.
+        public bool ShowCenter { get; set; }
+
+        public bool MarkersEnabled { get; set; }
+
+        public bool PolygonsEnabled { get; set; }
+
+        public bool RoutesEnabled { get; set; }
+
         public float Bearing { get; set; }
 
         public bool GrayScaleMode { get; set; }
@@ -311,10 +266,6 @@ namespace GMap.NET.WindowsForms
         // The topmost marker whose drawn rectangle holds the point, or null.
         private GMapMarker MarkerAt(Point location)
         {
-            if (!markersEnabled)
-            {
-                return null;
-            }
             List<GMapMarker> markers = AllMarkers();
             for (int i = markers.Count - 1; i >= 0; i--)
             {
@@ -350,121 +301,40 @@ namespace GMap.NET.WindowsForms
                 g.FillRectangle(back, 0, 0, size.Width, size.Height);
             }
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            DrawGraticule(g, size);
 
             var overlays = new List<GMapOverlay>(Overlays);
-            if (polygonsEnabled)
+            foreach (GMapOverlay overlay in overlays)
             {
-                foreach (GMapOverlay overlay in overlays)
+                foreach (GMapPolygon polygon in overlay.Polygons)
                 {
-                    foreach (GMapPolygon polygon in overlay.Polygons)
+                    PointF[] points = ToLocal(polygon.Points, size);
+                    if (points.Length >= 3)
                     {
-                        PointF[] points = ToLocal(polygon.Points, size);
-                        if (points.Length >= 3)
-                        {
-                            if (polygon.Fill != null)
-                            {
-                                g.FillPolygon(polygon.Fill, points);
-                            }
-                            if (polygon.Stroke != null)
-                            {
-                                g.DrawPolygon(polygon.Stroke, points);
-                            }
-                        }
-                        else if (points.Length == 2 && polygon.Stroke != null)
-                        {
-                            g.DrawLines(polygon.Stroke, points);
-                        }
+                        g.FillPolygon(polygon.Fill, points);
+                        g.DrawPolygon(polygon.Stroke, points);
+                    }
+                    else if (points.Length == 2)
+                    {
+                        g.DrawLines(polygon.Stroke, points);
                     }
                 }
             }
-            if (routesEnabled)
+            foreach (GMapOverlay overlay in overlays)
             {
-                foreach (GMapOverlay overlay in overlays)
+                foreach (GMapRoute route in overlay.Routes)
                 {
-                    foreach (GMapRoute route in overlay.Routes)
+                    PointF[] points = ToLocal(route.Points, size);
+                    if (points.Length >= 2)
                     {
-                        PointF[] points = ToLocal(route.Points, size);
-                        if (points.Length >= 2 && route.Stroke != null)
-                        {
-                            g.DrawLines(route.Stroke, points);
-                        }
+                        g.DrawLines(route.Stroke, points);
                     }
                 }
             }
-            if (markersEnabled)
+            foreach (GMapOverlay overlay in overlays)
             {
-                foreach (GMapOverlay overlay in overlays)
+                foreach (GMapMarker marker in overlay.Markers)
                 {
-                    foreach (GMapMarker marker in overlay.Markers)
-                    {
-                        marker.Draw(g, MarkerBounds(marker, size));
-                    }
-                }
-            }
-            g.SmoothingMode = SmoothingMode.None;
-
-            if (showCenter)
-            {
-                int cx = size.Width / 2;
-                int cy = size.Height / 2;
-                using (var pen = new Pen(Color.Red, 2))
-                {
-                    g.DrawLine(pen, cx - 6, cy, cx + 6, cy);
-                    g.DrawLine(pen, cx, cy - 6, cx, cy + 6);
-                }
-            }
-
-            if (mapProvider != null)
-            {
-                using (var font = new Font(FontFamily.GenericSansSerif, 8f))
-                using (var box = new SolidBrush(Color.FromArgb(170, Color.White)))
-                using (var text = new SolidBrush(Color.FromArgb(64, 64, 64)))
-                {
-                    SizeF s = g.MeasureString(mapProvider.Name, font);
-                    var area = new RectangleF(size.Width - s.Width - 6, size.Height - s.Height - 4, s.Width + 6, s.Height + 4);
-                    g.FillRectangle(box, area);
-                    g.DrawString(mapProvider.Name, font, text, area.X + 3, area.Y + 2);
-                }
-            }
-        }
-
-        // Lines of latitude and longitude at a round step at least 80 pixels apart.
-        private void DrawGraticule(Graphics g, Size size)
-        {
-            double world = WorldSize();
-            double pixelsPerDegree = world / 360;
-            double step = 1e-6;
-            double[] factors = { 1, 2, 5 };
-            int k = 0;
-            while (step * factors[k % 3] * pixelsPerDegree < 80 && step < 30)
-            {
-                k++;
-                if (k % 3 == 0)
-                {
-                    step *= 10;
-                }
-            }
-            step *= factors[k % 3];
-
-            PointLatLng topLeft = FromLocal(new Point(0, 0), size);
-            PointLatLng bottomRight = FromLocal(new Point(size.Width, size.Height), size);
-            Color colour = emptyTileColor.GetBrightness() < 0.5f ? Color.FromArgb(48, Color.White) : Color.FromArgb(36, Color.Black);
-            using (var pen = new Pen(colour))
-            {
-                int lines = 0;
-                for (double lng = Math.Ceiling(topLeft.Lng / step) * step; lng <= bottomRight.Lng && lines < 500; lng += step, lines++)
-                {
-                    float x = ToLocal(new PointLatLng(position.Lat, lng), size).X;
-                    g.DrawLine(pen, x, 0, x, size.Height);
-                }
-                double top = Math.Min(MaxLatitude, topLeft.Lat);
-                double bottom = Math.Max(-MaxLatitude, bottomRight.Lat);
-                lines = 0;
-                for (double lat = Math.Ceiling(bottom / step) * step; lat <= top && lines < 500; lat += step, lines++)
-                {
-                    float y = ToLocal(new PointLatLng(lat, position.Lng), size).Y;
-                    g.DrawLine(pen, 0, y, size.Width, y);
+                    marker.Draw(g, MarkerBounds(marker, size));
                 }
             }
         }

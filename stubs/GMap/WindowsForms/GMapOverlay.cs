@@ -8,7 +8,6 @@ namespace GMap.NET.WindowsForms
     {
         public GMapOverlay(string id)
         {
-            Id = id;
             Markers = new ObservableCollection<GMapMarker>();
             Polygons = new ObservableCollection<GMapPolygon>();
             Routes = new ObservableCollection<GMapRoute>();
@@ -16,8 +15,6 @@ namespace GMap.NET.WindowsForms
             Polygons.CollectionChanged += Items_CollectionChanged;
             Routes.CollectionChanged += Items_CollectionChanged;
         }
-
-        internal string Id { get; }
 
         // The control this overlay was last added to; redrawn when the items change.
         internal GMapControl Control { get; set; }

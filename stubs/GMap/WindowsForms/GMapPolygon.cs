@@ -8,15 +8,10 @@ namespace GMap.NET.WindowsForms
     {
         public GMapPolygon(List<PointLatLng> points, string name)
         {
-            Points = points != null ? new List<PointLatLng>(points) : new List<PointLatLng>();
-            Name = name;
-            Fill = new SolidBrush(Color.FromArgb(50, Color.MidnightBlue));
-            Stroke = new Pen(Color.FromArgb(155, Color.MidnightBlue), 5);
+            Points = points;
         }
 
         internal List<PointLatLng> Points { get; }
-
-        internal string Name { get; }
 
         public Brush Fill { get; set; }
 

@@ -8,14 +8,10 @@ namespace GMap.NET.WindowsForms
     {
         public GMapRoute(List<PointLatLng> points, string name)
         {
-            Points = points != null ? new List<PointLatLng>(points) : new List<PointLatLng>();
-            Name = name;
-            Stroke = new Pen(Color.FromArgb(144, Color.MidnightBlue), 5);
+            Points = points;
         }
 
         internal List<PointLatLng> Points { get; }
-
-        internal string Name { get; }
 
         public Pen Stroke { get; set; }
     }

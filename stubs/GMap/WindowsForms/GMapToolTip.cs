@@ -8,9 +8,6 @@ namespace GMap.NET.WindowsForms
         internal GMapToolTip()
         {
             Stroke = new Pen(Color.FromArgb(140, Color.MidnightBlue));
-            Font = new Font(FontFamily.GenericSansSerif, 9f);
-            Fill = Brushes.White;
-            Foreground = Brushes.Navy;
         }
 
         public Pen Stroke { get; set; }

@@ -15,18 +15,12 @@ namespace GMap.NET.WindowsForms.Markers
 
         internal override Size Size
         {
-            get { return bitmap != null ? bitmap.Size : new Size(16, 16); }
+            get { return bitmap.Size; }
         }
 
         internal override void Draw(Graphics g, Rectangle bounds)
         {
-            if (bitmap != null)
-            {
-                g.DrawImage(bitmap, bounds);
-                return;
-            }
-            g.FillEllipse(Brushes.Red, bounds);
-            g.DrawEllipse(Pens.DarkRed, bounds);
+            g.DrawImage(bitmap, bounds);
         }
     }
 }
