@@ -26,9 +26,9 @@ namespace SiMATARUANG.Tests
             Screens.Type(form, "GTextLng", "125.19");
         }
 
-        private static int CoverFiles(string jenis)
+        private static int CoverFiles()
         {
-            string folder = Path.Combine(Repo.Root, "stubs", "RestServer", "storage", "cover", jenis);
+            string folder = Path.Combine(Repo.Root, "stubs", "RestServer", "storage", "cover");
             return Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
         }
 
@@ -68,11 +68,13 @@ namespace SiMATARUANG.Tests
                     Ui.WaitFor(() => Ui.Get<Guna2TextBox>(f, "GTextNama").Text == "TAMAN HUTAN KOTA");
                     Assert.Equal("KAYAWU", Ui.Get<Guna2ComboBox>(f, "GComboKelurahan").Text);
                     Screens.Type(f, "GTextAlamat", "JL. HUTAN KOTA 9");
+                    Ui.Get<Guna2ComboBox>(f, "GComboJenis").Text = "JEMBATAN BETON";
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
                 Assert.Equal("JL. HUTAN KOTA 9", Db.Scalar("SELECT alamat_lengkap FROM infrastruktur WHERE nama_infra = 'TAMAN HUTAN KOTA'"));
                 Assert.Equal(cover, Db.Scalar("SELECT foto_cover FROM infrastruktur WHERE nama_infra = 'TAMAN HUTAN KOTA'"));
+                Assert.Equal("JEMBATAN BETON", Db.Scalar("SELECT b.nama_jenis FROM infrastruktur AS a INNER JOIN msinfra_jenis AS b ON a.id_jenis = b.id_jenis WHERE a.nama_infra = 'TAMAN HUTAN KOTA'"));
 
                 Screens.SelectRow(view, "Nama Infrastruktur", "TAMAN HUTAN KOTA");
                 Ui.Click(view, "GButtonFoto");
@@ -88,7 +90,7 @@ namespace SiMATARUANG.Tests
             string jpeg = Photos.Jpeg("cover-gagal", Color.OliveDrab);
             Ui.Run(() =>
             {
-                int before = CoverFiles("2");
+                int before = CoverFiles();
                 var form = new DataInfrastruktur();
                 form.Show();
                 Ui.Pump();
@@ -100,7 +102,7 @@ namespace SiMATARUANG.Tests
                 Ui.WaitFor(() => Ui.Messages.Count > 0);
 
                 Assert.StartsWith("Gagal simpan data infrastruktur.", Ui.Messages[0]);
-                Assert.Equal(before, CoverFiles("2"));
+                Assert.Equal(before, CoverFiles());
                 Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM infrastruktur WHERE nama_infra = 'GAGAL SIMPAN'"));
             });
         }

@@ -250,6 +250,7 @@ namespace SiMATARUANG.Tests
 
                 Control empty = Ui.Get<Control>(form, emptyField);
                 Assert.Equal(Color.Red, empty.GetType().GetProperty("BorderColor").GetValue(empty));
+                Ui.WaitFor(() => Ui.ScreenColor(empty, new Point(0, empty.Height / 2)) == Color.Red.ToArgb());
                 Assert.Contains("Lengkapi data-data yang diberi tanda merah sebelum melanjutkan.", Ui.Messages);
                 Assert.Equal(before, Db.Scalar($"SELECT COUNT(*) FROM {table}"));
             });

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using Guna.UI2.WinForms;
 using GMap.NET.WindowsForms;
+using id.go.torlator.simataruang.Properties;
 using id.go.torlator.simataruang.Views.Common;
 using id.go.torlator.simataruang.Views.DataView;
 using SiMATARUANG.Tests.Support;
@@ -27,12 +28,12 @@ namespace SiMATARUANG.Tests
         private static List<GMapMarker> Markers(GMapViewerInfra map) =>
             Ui.Get<GMapControl>(map, "MapControl").Overlays.SelectMany(o => o.Markers).ToList();
 
-        private static bool ShowsIcon(GMapViewerInfra map)
+        private static bool Shows(GMapViewerInfra map, Color colour)
         {
             using Bitmap image = Ui.Get<GMapControl>(map, "MapControl").ToImage();
             for (int x = 0; x < image.Width; x += 2)
                 for (int y = 0; y < image.Height; y += 2)
-                    if (image.GetPixel(x, y).ToArgb() == IconColour.ToArgb()) return true;
+                    if (image.GetPixel(x, y).ToArgb() == colour.ToArgb()) return true;
             return false;
         }
 
@@ -66,7 +67,7 @@ namespace SiMATARUANG.Tests
             Ui.Run(() => ShowPeta(map =>
             {
                 Assert.Equal(Active(), Names(map));
-                Assert.True(ShowsIcon(map));
+                Assert.True(Shows(map, IconColour));
 
                 Ui.OnDialog<FilterMapInfra>(filter =>
                 {
@@ -76,7 +77,11 @@ namespace SiMATARUANG.Tests
                 });
                 Ui.Click(map, "GButtonSetFilter");
                 Assert.Equal(Active(" AND id_jenis = 1"), Names(map));
-                Assert.False(ShowsIcon(map));
+                Assert.False(Shows(map, IconColour));
+                // Jenis without an icon of their own show the default marker, and the side buttons their image.
+                Assert.True(Shows(map, Resources.map_marker_36.GetPixel(18, 18)));
+                var zoomIn = Ui.Get<Guna2Button>(map, "GButtonZoomIn");
+                Assert.Equal(((Bitmap)zoomIn.Image).GetPixel(8, 8).ToArgb(), Ui.ScreenColor(zoomIn, new Point(zoomIn.Width / 2, zoomIn.Height / 2)));
 
                 Ui.OnDialog<FilterMapInfra>(filter =>
                 {

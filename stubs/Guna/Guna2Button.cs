@@ -10,6 +10,7 @@ namespace Guna.UI2.WinForms
         private Color borderColor;
         private int borderThickness;
         private HorizontalAlignment textAlign = HorizontalAlignment.Center;
+        private Point textOffset;
 
         public Guna2Button()
         {
@@ -77,7 +78,16 @@ namespace Guna.UI2.WinForms
             }
         }
 
-        public Point TextOffset { get; set; }
+        // Guna moves the text by this much (past the image on the left): kept as padding on the left.
+        public Point TextOffset
+        {
+            get { return textOffset; }
+            set
+            {
+                textOffset = value;
+                Padding = new Padding(System.Math.Max(0, value.X), 0, 0, 0);
+            }
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

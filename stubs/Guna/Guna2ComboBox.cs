@@ -6,6 +6,7 @@ namespace Guna.UI2.WinForms
 {
     public class Guna2ComboBox : ComboBox
     {
+        private Color borderColor;
         private int startIndex = -1;
 
         // The callers set a transparent BackColor (the colour behind Guna's rounded corners),
@@ -24,7 +25,16 @@ namespace Guna.UI2.WinForms
 
         public bool Animated { get; set; }
 
-        public Color BorderColor { get; set; }
+        // Guna draws the box's border in this colour (the forms mark a missing field red).
+        public Color BorderColor
+        {
+            get { return borderColor; }
+            set
+            {
+                borderColor = value;
+                Invalidate();
+            }
+        }
 
         public int BorderRadius { get; set; }
 
@@ -61,6 +71,12 @@ namespace Guna.UI2.WinForms
             }
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            GunaBorder.Paint(this, m.Msg, borderColor);
         }
     }
 }

@@ -6,11 +6,21 @@ namespace Guna.UI2.WinForms
 {
     public class Guna2TextBox : TextBox
     {
+        private Color borderColor;
         private string defaultText = "";
 
         public bool Animated { get; set; }
 
-        public Color BorderColor { get; set; }
+        // Guna draws the box's border in this colour (the forms mark a missing field red).
+        public Color BorderColor
+        {
+            get { return borderColor; }
+            set
+            {
+                borderColor = value;
+                Invalidate();
+            }
+        }
 
         public int BorderRadius { get; set; }
 
@@ -31,5 +41,11 @@ namespace Guna.UI2.WinForms
         public BorderState FocusedState { get; } = new BorderState();
 
         public TextBoxDisabledState DisabledState { get; } = new TextBoxDisabledState();
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            GunaBorder.Paint(this, m.Msg, borderColor);
+        }
     }
 }

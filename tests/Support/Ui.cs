@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -193,6 +194,15 @@ namespace SiMATARUANG.Tests.Support
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        // The colour of the control's client point as the screen shows it (ARGB).
+        public static int ScreenColor(Control control, Point point)
+        {
+            using var shot = new Bitmap(1, 1);
+            using (var g = Graphics.FromImage(shot))
+                g.CopyFromScreen(control.PointToScreen(point), Point.Empty, new Size(1, 1));
+            return shot.GetPixel(0, 0).ToArgb();
         }
 
         public static void Pump()
