@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -105,6 +106,13 @@ namespace SiMATARUANG.Tests
                 Assert.Equal(Db.Scalar("SELECT (SELECT COUNT(*) FROM survei_infra) + (SELECT COUNT(*) FROM survei_proyek)").ToString(), Ui.Get<Label>(main, "LabelTotSurvei").Text);
                 Assert.Equal(Db.Scalar("SELECT COUNT(*) FROM pengajuan WHERE status = '0'").ToString(), Ui.Get<Label>(main, "LabelTotSkrkMasuk").Text);
 
+                // A closed screen brings the dashboard back, recounted.
+                Ui.ClickMenu(main, "TmsKontraktor");
+                Ui.Get<Label>(main, "LabelTotInfra").Text = "";
+                Ui.Click(main.MdiChildren.Single(), "gbtClose");
+                Assert.True(Ui.Get<Guna2Panel>(main, "GPanelDashboard").Visible);
+                Assert.Equal(Db.Scalar("SELECT COUNT(*) FROM infrastruktur WHERE flg = 'N'").ToString(), Ui.Get<Label>(main, "LabelTotInfra").Text);
+
                 Ui.ClickMenu(main, "gantiPenggunaToolStripMenuItem");
                 Ui.WaitFor(() => !main.Visible && Application.OpenForms.OfType<LoginScreen>().Any(f => f.Visible));
                 Assert.Null(Globals.UserId);
@@ -134,8 +142,9 @@ namespace SiMATARUANG.Tests
 
                 Ui.Messages.Clear();
                 Assert.Null(LogIn("1271000000000004"));
-                Ui.WaitFor(() => Ui.Messages.Count > 1);
-                Assert.Equal("Anda tidak diizinkan menggunakan aplikasi ini.", Ui.Messages[0]);
+                Ui.WaitFor(() => Ui.Messages.Count > 0);
+                Ui.Pump();
+                Assert.Equal(new[] { "Anda tidak diizinkan menggunakan aplikasi ini." }, Ui.Messages);
                 Assert.Null(Globals.UserId);
                 Assert.True(login.Visible);
             });
@@ -160,6 +169,8 @@ namespace SiMATARUANG.Tests
                 main.Show();
                 Ui.Pump();
                 Assert.True(Ui.Get<Guna2Panel>(main, "GPanelDashboard").Visible);
+                var profil = Ui.Get<Guna2PictureBox>(main, "GPictureProfil");
+                Assert.Equal(((Bitmap)profil.Image).GetPixel(32, 32).ToArgb(), Ui.ScreenColor(profil, new Point(profil.Width / 2, profil.Height / 2)));
                 void Opens<T>(Action click) where T : Form
                 {
                     click();

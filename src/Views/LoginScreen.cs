@@ -63,8 +63,9 @@ namespace id.go.torlator.simataruang.Views
 
             if (!await _authController.Login(GTextNik.Text.Trim(), GTextPassword.Text, this))
             {
+                // Tanpa token NIK/kata sandi ditolak; dengan token AuthController sudah memberi tahu sebabnya.
+                if (Globals.ApiTokenMain == null) _notifHelper.MsgBoxWarning("Login gagal. Periksa kembali NIK dan kata sandi.", "");
                 ResetPengguna();
-                _notifHelper.MsgBoxWarning("Login gagal. Periksa kembali NIK dan kata sandi.", "");
                 GTextPassword.Text = string.Empty;
                 return;
             }

@@ -24,8 +24,10 @@ namespace id.go.torlator.simataruang.Views.DataView
             this.gbtClose = new Guna.UI2.WinForms.Guna2ControlBox();
             this.GButtonRefresh = new Guna.UI2.WinForms.Guna2CircleButton();
             this.DataGGC = new Syncfusion.Windows.Forms.Grid.Grouping.GridGroupingControl();
+            this.GPanelChat = new Guna.UI2.WinForms.Guna2Panel();
             this.RadChatPesan = new Telerik.WinControls.UI.RadChat();
             this.gpnTitle.SuspendLayout();
+            this.GPanelChat.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DataGGC)).BeginInit();
             this.SuspendLayout();
@@ -129,13 +131,22 @@ namespace id.go.torlator.simataruang.Views.DataView
             this.DataGGC.Visible = false;
             this.DataGGC.SelectedRecordsChanged += new Syncfusion.Grouping.SelectedRecordsChangedEventHandler(this.DataGGC_SelectedRecordsChanged);
             // 
+            // GPanelChat
+            // 
+            this.GPanelChat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Right)));
+            this.GPanelChat.Controls.Add(this.RadChatPesan);
+            this.GPanelChat.Location = new System.Drawing.Point(624, 62);
+            this.GPanelChat.Name = "GPanelChat";
+            this.GPanelChat.Size = new System.Drawing.Size(464, 574);
+            this.GPanelChat.TabIndex = 3;
+            // 
             // RadChatPesan
             // 
-            this.RadChatPesan.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Right)));
-            this.RadChatPesan.Location = new System.Drawing.Point(624, 62);
+            this.RadChatPesan.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RadChatPesan.Location = new System.Drawing.Point(0, 0);
             this.RadChatPesan.Name = "RadChatPesan";
             this.RadChatPesan.Size = new System.Drawing.Size(464, 574);
-            this.RadChatPesan.TabIndex = 3;
+            this.RadChatPesan.TabIndex = 0;
             this.RadChatPesan.Visible = false;
             this.RadChatPesan.SendMessage += new Telerik.WinControls.UI.SendMessageEventHandler(this.RadChatPesan_SendMessage);
             // 
@@ -146,7 +157,7 @@ namespace id.go.torlator.simataruang.Views.DataView
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1100, 650);
             this.ControlBox = false;
-            this.Controls.Add(this.RadChatPesan);
+            this.Controls.Add(this.GPanelChat);
             this.Controls.Add(this.DataGGC);
             this.Controls.Add(this.GButtonRefresh);
             this.Controls.Add(this.gpnTitle);
@@ -163,6 +174,7 @@ namespace id.go.torlator.simataruang.Views.DataView
             this.gpnTitle.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DataGGC)).EndInit();
+            this.GPanelChat.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -174,6 +186,7 @@ namespace id.go.torlator.simataruang.Views.DataView
         private System.Windows.Forms.Label LabelH2;
         private Guna.UI2.WinForms.Guna2CircleButton GButtonRefresh;
         private Syncfusion.Windows.Forms.Grid.Grouping.GridGroupingControl DataGGC;
+        private Guna.UI2.WinForms.Guna2Panel GPanelChat;
         private Telerik.WinControls.UI.RadChat RadChatPesan;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Globalization;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -80,6 +81,13 @@ namespace id.go.torlator.simataruang.Views
 
             // Dashboard hanya tampil bila tidak ada form anak yang terbuka.
             MdiChildActivate += (s, e) => ShowPanel = ActiveMdiChild == null;
+            // Mono tidak memanggil MdiChildActivate saat form anak terakhir ditutup: dashboard kembali dengan total terbaru.
+            Controls.OfType<MdiClient>().Single().ControlRemoved += (s, e) =>
+            {
+                if (MdiChildren.Length > 0) return;
+                ShowPanel = true;
+                LoadDashboard();
+            };
 
             // ToolTip
             _toolTip.OwnerDraw = true;
