@@ -261,14 +261,14 @@ DELIMITER //
 CREATE PROCEDURE SaveKontraktor(
   IN JenisOp CHAR(1), IN IdKontraktor INT, IN NoNpwp VARCHAR(30), IN NamaKontraktor VARCHAR(150),
   IN AlamatLengkap VARCHAR(255), IN NamaKota VARCHAR(100), IN NamaProv VARCHAR(100), IN NoTelp VARCHAR(30),
-  IN AlamatEmail VARCHAR(100), IN NamaPic VARCHAR(100), IN Keterangan VARCHAR(255))
+  IN AlamatEmail VARCHAR(100), IN NamaPic VARCHAR(100), IN Keterangan VARCHAR(255), IN Flg CHAR(1))
 BEGIN
   IF JenisOp = '1' THEN
     INSERT INTO kontraktor (no_npwp, nama_kontraktor, alamat, kota, provinsi, no_telp, email, pic, ket, flg)
-    VALUES (NoNpwp, NamaKontraktor, AlamatLengkap, NamaKota, NamaProv, NoTelp, AlamatEmail, NamaPic, Keterangan, 'N');
+    VALUES (NoNpwp, NamaKontraktor, AlamatLengkap, NamaKota, NamaProv, NoTelp, AlamatEmail, NamaPic, Keterangan, Flg);
   ELSE
     UPDATE kontraktor SET no_npwp = NoNpwp, nama_kontraktor = NamaKontraktor, alamat = AlamatLengkap, kota = NamaKota,
-      provinsi = NamaProv, no_telp = NoTelp, email = AlamatEmail, pic = NamaPic, ket = Keterangan
+      provinsi = NamaProv, no_telp = NoTelp, email = AlamatEmail, pic = NamaPic, ket = Keterangan, flg = Flg
     WHERE id_kontraktor = IdKontraktor;
   END IF;
 END //

@@ -46,6 +46,7 @@ namespace SiMATARUANG.Tests
                 Ui.OnDialog<DataInfrastruktur>(f =>
                 {
                     Fill(f, "TAMAN HUTAN KOTA", "JALAN ASPAL", "KAYAWU");
+                    Screens.Type(f, "GTextTelp", "0431123");
                     Assert.Equal("TOMOHON UTARA", Ui.Get<Guna2TextBox>(f, "GTextKecamatan").Text);
                     Ui.OnFileDialog(jpeg);
                     Ui.Click(f, "GButtonOpen");
@@ -60,6 +61,7 @@ namespace SiMATARUANG.Tests
                 Ui.Click(view, "GButtonAdd");
                 Assert.Contains("POS RONDA", Screens.Column(view, "Nama Infrastruktur"));
                 Assert.Equal(DBNull.Value, Db.Scalar("SELECT foto_cover FROM infrastruktur WHERE nama_infra = 'POS RONDA'"));
+                Assert.Equal(DBNull.Value, Db.Scalar("SELECT no_telp FROM infrastruktur WHERE nama_infra = 'POS RONDA'"));
                 string cover = (string)Db.Scalar("SELECT foto_cover FROM infrastruktur WHERE nama_infra = 'TAMAN HUTAN KOTA'");
 
                 Screens.SelectRow(view, "Nama Infrastruktur", "TAMAN HUTAN KOTA");

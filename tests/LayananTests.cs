@@ -134,10 +134,11 @@ namespace SiMATARUANG.Tests
                 Ui.Click(view, "GButtonHapusFile");
                 Ui.WaitFor(() => files.Items.Count == 0);
 
-                Screens.Type(view, "GTextPesan", "Silakan ambil di kantor.");
+                Screens.Type(view, "GTextPesan", "Ambil di loket 3 & bawa KTP");
                 Ui.Click(view, "GButtonSelesai");
                 Ui.WaitFor(() => !Screens.Column(view, "Layanan").Contains("INFORMASI TATA RUANG") || !Screens.Grid(view).Visible);
                 Assert.Equal("2", Status(3));
+                Assert.Equal("Ambil di loket 3 & bawa KTP", Db.Scalar("SELECT pesan FROM proses WHERE pengajuan_id = 3 AND status = '2'"));
 
                 var riwayat = OpenPengajuan("Riwayat");
                 Assert.Contains("SELESAI", Screens.Column(riwayat, "Status"));

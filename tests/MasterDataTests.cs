@@ -145,10 +145,12 @@ namespace SiMATARUANG.Tests
                 {
                     Assert.Equal("SUMATRA UTARA", Ui.Get<Guna2ComboBox>(f, "GComboProvinsi").Text);
                     Screens.Type(f, "GTextKota", "MEDAN");
+                    Ui.Get<Guna2CheckBox>(f, "GCheckFlg").Checked = false;
                     Ui.Click(f, "GButtonSimpan");
                 });
                 Ui.Click(view, "GButtonEdit");
                 Assert.Equal("MEDAN", Db.Scalar("SELECT kota FROM kontraktor WHERE nama_kontraktor = 'CV SINAR JAYA'"));
+                Assert.Equal("X", Db.Scalar("SELECT flg FROM kontraktor WHERE nama_kontraktor = 'CV SINAR JAYA'"));
             });
         }
 
@@ -204,6 +206,7 @@ namespace SiMATARUANG.Tests
                 });
                 Ui.Click(view, "GButtonEdit");
                 Assert.Contains("LAMPU TAMAN", Screens.Column(view, "Jenis Infrastruktur"));
+                Assert.Equal(row["icon_marker"], Db.Scalar("SELECT icon_marker FROM msinfra_jenis WHERE nama_jenis = 'LAMPU TAMAN'"));
             });
         }
 

@@ -45,7 +45,7 @@ namespace SiMATARUANG.Tests
                     f.Close();
                 });
                 Ui.Click(view, "GButtonSpek");
-                Assert.Contains(Ui.Messages, m => m.StartsWith("Hapus data spesifikasi"));
+                Assert.Contains("Hapus data spesifikasi: 'LUAS'?", Ui.Messages);
                 Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM proyek_spek WHERE id_proyek = 2"));
             });
         }
@@ -145,6 +145,9 @@ namespace SiMATARUANG.Tests
                 {
                     Ui.Get<Guna2ComboBox>(f, "GComboProyek").Text = "TAMAN KOTA WALIAN";
                     Ui.Get<Guna2ComboBox>(f, "GComboSurveyor").Text = "RUDI SURVEYOR";
+                    string persen = "12" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5";
+                    Screens.Type(f, "GTextPersen", persen);
+                    Assert.Equal(persen, Ui.Get<Guna2TextBox>(f, "GTextPersen").Text);
                     Screens.Type(f, "GTextPersen", "150");
                     Assert.Equal("100", Ui.Get<Guna2TextBox>(f, "GTextPersen").Text);
                     Screens.Type(f, "GTextHari", "60");

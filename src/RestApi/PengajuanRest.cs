@@ -32,7 +32,7 @@ namespace id.go.torlator.simataruang.RestApi
             try
             {
                 string strApi = String.Format("{0}/sitr/download_lampiran?id={1}&user={2}&fn={3}",
-                    _mainUrl, idPengajuan, idPemohon, fileName);
+                    _mainUrl, idPengajuan, idPemohon, Uri.EscapeDataString(fileName));
                 var client = new RestClient();
                 var request = new RestRequest(strApi, Method.Get);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
@@ -181,7 +181,7 @@ namespace id.go.torlator.simataruang.RestApi
             try
             {
                 string api = String.Format("{0}/sitr/selesai_proses?id={1}&layanan={2}&msg={3}",
-                    _mainUrl, idProses, namaLayanan, pesan);
+                    _mainUrl, idProses, Uri.EscapeDataString(namaLayanan), Uri.EscapeDataString(pesan));
                 var client = new RestClient();
                 var request = new RestRequest(api, Method.Put);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);

@@ -72,6 +72,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             GComboJenis.SelectedIndex = -1;
             GTextNama.Text = string.Empty;
             GTextAlamat.Text = string.Empty;
+            GTextTelp.Text = string.Empty;
             GTextLing.Text = string.Empty;
             GTextRt.Text = string.Empty;
             GTextFoto.Text = string.Empty;

@@ -220,7 +220,7 @@ id_user = @user, gps_lat = @lat, gps_lng = @lng, ket = @ket " + $@"WHERE id_surv
       return;
     }
 
-    if (int.Parse(GTextPersen.Text.Trim()) <= 100) {
+    if (!decimal.TryParse(GTextPersen.Text.Trim(), out decimal persen) || persen <= 100) {
       return;
     }
 

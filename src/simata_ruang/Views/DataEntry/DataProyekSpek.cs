@@ -184,7 +184,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         // ── Hapus data ────────────────────────────────────────────
         private void HapusData()
         {
-            int selitem = DataGridHelper.GetCellValue<int>(DataGGC, "Nama Spesifikasi");
+            string selitem = DataGridHelper.GetCellValue<string>(DataGGC, "Nama Spesifikasi");
             if (_notifHelper.MsgBoxQuestion(string.Format("Hapus data spesifikasi: '{0}'?", selitem)
                                                 , "") != DialogResult.Yes)
             {

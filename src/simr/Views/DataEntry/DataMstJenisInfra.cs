@@ -164,6 +164,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                 dataReader["icon_marker"] == DBNull.Value
                   ? Resources.map_marker_36
                   : _imageHelper.BytesToImage((byte[])dataReader["icon_marker"]);
+              _iconMarker      = dataReader["icon_marker"] as byte[];
               GTextKet.Text    = dataReader["ket"].ToString();
               GCheckFlg.Checked = dataReader["flg"].ToString() == "N";
             }

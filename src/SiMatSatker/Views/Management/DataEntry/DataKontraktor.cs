@@ -138,6 +138,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                         MySQLCmd.Parameters.AddWithValue("@AlamatEmail", GTextEmail.Text.Trim());
                         MySQLCmd.Parameters.AddWithValue("@NamaPic", GTextKontak.Text.Trim());
                         MySQLCmd.Parameters.AddWithValue("@Keterangan", GTextKet.Text.Trim());
+                        MySQLCmd.Parameters.AddWithValue("@Flg", GCheckFlg.Checked ? "N" : "X");
 
                         MySQLCmd.ExecuteNonQuery();
 
