@@ -37,7 +37,7 @@ internal static class InfraEndpoints
     private static IResult DownloadCover(CoverRequest body, Storage storage) =>
         storage.Send("cover", body.NamaFile);
 
-    private record CoverRequest(string? JenisInfra, string? NamaFile);
+    private record CoverRequest(string? NamaFile);
 
     // Form multipart atau x-www-form-urlencoded; null bila body bukan form.
     internal static async Task<IFormCollection?> ReadForm(HttpRequest request) =>
