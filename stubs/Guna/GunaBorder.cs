@@ -11,7 +11,7 @@ namespace Guna.UI2.WinForms
 
         public static void Paint(Control box, int message, Color color)
         {
-            if (message != WM_PAINT || color.A == 0 || !box.IsHandleCreated) return;
+            if (message != WM_PAINT || color.A == 0) return;
             using (Graphics g = box.CreateGraphics())
             {
                 ControlPaint.DrawBorder(g, box.ClientRectangle, color, ButtonBorderStyle.Solid);
