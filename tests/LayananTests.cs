@@ -217,6 +217,7 @@ namespace SiMATARUANG.Tests
                 Ui.WaitFor(() => chat.ChatElement.MessagesViewElement.Items.Count == 1);
                 Assert.Equal("MARIA RUMONDOR", chat.ChatElement.MessagesViewElement.Items[0].Author.Name);
                 Ui.WaitFor(() => "1".Equals(Db.Scalar("SELECT dibaca FROM chat_pesan WHERE usulan_id = 2")));
+                Assert.False(new DatabaseHelper().ExecuteStoredProcedure1("sp_update_chat_status", "p_bukan_parameter", 2));
 
                 var text = Ui.Get<TextBox>(chat, "TextBoxPesan");
                 text.Text = "   ";

@@ -72,8 +72,9 @@ namespace SiMATARUANG.Tests
                 Ui.OnDialog<DataMstSatuanInfra>(f =>
                 {
                     Assert.Equal("HEKTOMETER KUBIK", Ui.Get<Guna2TextBox>(f, "GTextNama").Text);
+                    Assert.Equal("hm", Ui.Get<Guna2TextBox>(f, "GTextSingkatan").Text);
+                    Assert.Equal(2, Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex);
                     Screens.Type(f, "GTextNama", "HEKTOMETER PERSEGI");
-                    Screens.Type(f, "GTextSingkatan", "hm");
                     Ui.Get<Guna2ComboBox>(f, "GComboSingkatan").SelectedIndex = 1;
                     Ui.Click(f, "GButtonSimpan");
                 });
@@ -201,6 +202,8 @@ namespace SiMATARUANG.Tests
                 {
                     Assert.Equal("JALAN", Ui.Get<Guna2ComboBox>(f, "GComboKategori").Text);
                     Assert.Equal(32, Ui.Get<Guna2PictureBox>(f, "GPictureMarker").Image.Width);
+                    Ui.OnFileDialog(Marker("marker48.png", 48, ImageFormat.Png));
+                    Ui.Click(f, "GButtonOpen");
                     Screens.Type(f, "GTextNama", "LAMPU TAMAN");
                     Ui.Click(f, "GButtonSimpan");
                 });

@@ -154,6 +154,15 @@ namespace SiMATARUANG.Tests
                 Ui.Click(map, "GButtonPrint");
             }));
             Ui.Run(() => Ui.WaitFor(() => Directory.Exists(printed) && Directory.GetFiles(printed, "*.pdf").Length > before));
+
+            // What the user chooses in the print dialog is what the page is printed with.
+            string toFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ps");
+            Ui.Run(() => ShowPeta(map =>
+            {
+                Ui.OnPrintDialog(toFile);
+                Ui.Click(map, "GButtonPrint");
+            }));
+            Assert.True(File.Exists(toFile));
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = "http://" + apiUrl + "/api/auth/login";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 request.AddJsonBody(new { nik, password }, "application/json");
                 var response = await client.ExecutePostAsync(request);

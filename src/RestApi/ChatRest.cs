@@ -29,7 +29,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest($"{_mainUrl}/chat/pesan?room={idRoom}", Method.Get);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 var response = await client.ExecuteGetAsync(request);
@@ -45,7 +45,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(_mainUrl + "/chat/kirim", Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 var body = new

@@ -33,7 +33,7 @@ namespace id.go.torlator.simataruang.RestApi
             {
                 string strApi = String.Format("{0}/sitr/download_lampiran?id={1}&user={2}&fn={3}",
                     _mainUrl, idPengajuan, idPemohon, Uri.EscapeDataString(fileName));
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(strApi, Method.Get);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 var response = await client.ExecuteGetAsync(request);
@@ -57,7 +57,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             string api = isTerima ? _mainUrl + "/sitr/terima_pengajuan"
                 : _mainUrl + "/sitr/tolak_pengajuan";
-            var client = new RestClient();
+            using var client = new RestClient();
             var request = new RestRequest(api, Method.Post);
             client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
             var body = new
@@ -92,7 +92,7 @@ namespace id.go.torlator.simataruang.RestApi
             try
             {
                 string api = _mainUrl + "/sitr/upload_hasil_proses";
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 request.RequestFormat = DataFormat.Json;
@@ -125,7 +125,7 @@ namespace id.go.torlator.simataruang.RestApi
             try
             {
                 string api = _mainUrl + "/sitr/hapus_hasil_proses";
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Delete);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 var body = new
@@ -156,7 +156,7 @@ namespace id.go.torlator.simataruang.RestApi
             try
             {
                 string apiParam = String.Format("{0}/sitr/download_hasil?id={1}", _mainUrl, idFile);
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(apiParam, Method.Get);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
                 Console.WriteLine(apiParam);
@@ -182,7 +182,7 @@ namespace id.go.torlator.simataruang.RestApi
             {
                 string api = String.Format("{0}/sitr/selesai_proses?id={1}&layanan={2}&msg={3}",
                     _mainUrl, idProses, Uri.EscapeDataString(namaLayanan), Uri.EscapeDataString(pesan));
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Put);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenBdc);
 

@@ -30,7 +30,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/uploadcover";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -57,7 +57,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/deletecover";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -82,7 +82,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/downloadcover";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 var body = new
@@ -111,7 +111,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/uploadfoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -138,7 +138,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/deletefoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -163,7 +163,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/infra/downloadfoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 var body = new
@@ -189,10 +189,10 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<string> UploadProyekLokasi(string srcFile)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/proyek/uploadlokasi";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -215,10 +215,10 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<string> UploadProyekRealisasi(int idProyek, string srcFile)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/proyek/uploadrealisasi";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -242,10 +242,10 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<byte[]> DownloadProyekLokasi(string fileName)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/proyek/downloadlokasi";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 var body = new
@@ -270,10 +270,10 @@ namespace id.go.torlator.simataruang.RestApi
 
         public async Task<byte[]> DownloadProyekRealisasi(string idProyek, string fileName)
         {
-            var api = _mainUrl + "/infra/downloadfoto";
+            var api = _mainUrl + "/proyek/downloadrealisasi";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 var body = new
@@ -302,7 +302,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/survei/uploadfoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;
@@ -331,7 +331,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/survei/downloadfoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 var body = new
@@ -362,7 +362,7 @@ namespace id.go.torlator.simataruang.RestApi
             var api = _mainUrl + "/survei/deletefoto";
             try
             {
-                var client = new RestClient();
+                using var client = new RestClient();
                 var request = new RestRequest(api, Method.Post);
                 client.Authenticator = new JwtAuthenticator(Globals.ApiTokenMain);
                 request.RequestFormat = DataFormat.Json;

@@ -49,8 +49,9 @@ namespace id.go.torlator.simataruang.Helpers
                 reader.Read();
                 return reader["nama_kecamatan"].ToString();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DebugHelper.ErrorLog("DATABASE", "DB", nameof(DatabaseHelper), MethodBase.GetCurrentMethod()?.Name, ex);
                 return null;
             }
         }
@@ -136,9 +137,10 @@ namespace id.go.torlator.simataruang.Helpers
                 cmd.Parameters.AddWithValue("@value", value);
                 return Convert.ToInt32(cmd.ExecuteScalar());
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return 0;
+                DebugHelper.ErrorLog("DATABASE", "DB", nameof(DatabaseHelper), MethodBase.GetCurrentMethod()?.Name, ex);
+                return -1;
             }
         }
 
@@ -197,9 +199,7 @@ namespace id.go.torlator.simataruang.Helpers
 
         public object UpdateDataToTable(string table, string column, object value, string conditionColumn, object conditionValue, bool returnResult = false)
         {
-            string sql = "";
-            if ((value is string || value is int) && (conditionValue is string || conditionValue is int))
-                sql = $"UPDATE {table} SET {column} = @value WHERE {conditionColumn} = @conditionValue";
+            string sql = $"UPDATE {table} SET {column} = @value WHERE {conditionColumn} = @conditionValue";
 
             DebugHelper.ShowDebug("[DatabaseHelper] UpdateDataToTable", "SQL: " + sql);
             using MySqlConnection conn = GetDbConnection();
@@ -313,7 +313,7 @@ namespace id.go.torlator.simataruang.Helpers
             {
                 conn.Open();
                 cmd.Parameters.AddWithValue("@" + prmName, value);
-                cmd.ExecuteNonQueryAsync();
+                cmd.ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex)
@@ -332,7 +332,7 @@ namespace id.go.torlator.simataruang.Helpers
                 conn.Open();
                 cmd.Parameters.AddWithValue("@" + prmName1, value1);
                 cmd.Parameters.AddWithValue("@" + prmName2, value2);
-                cmd.ExecuteNonQueryAsync();
+                cmd.ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex)

@@ -167,10 +167,18 @@ namespace SiMATARUANG.Tests.Support
             });
         }
 
-        // Presses OK in the next print dialog.
-        public static void OnPrintDialog()
+        // Presses OK in the next print dialog; with toFile, after ticking "print to file" for that file.
+        public static void OnPrintDialog(string toFile = null)
         {
-            OnCommonDialog<PrintDialog>(dialog => Field<Button>(dialog, "accept_button").PerformClick());
+            OnCommonDialog<PrintDialog>(dialog =>
+            {
+                if (toFile != null)
+                {
+                    dialog.PrinterSettings.PrintFileName = toFile;
+                    Field<CheckBox>(dialog, "chkbox_print").Checked = true;
+                }
+                Field<Button>(dialog, "accept_button").PerformClick();
+            });
         }
 
         // Clicks the base colour swatch at index in the next colour dialog, then OK; returns nothing until then.

@@ -77,7 +77,7 @@ public partial class GMapViewer : Form
         }
         else
         {
-            _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom"));
+            _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom") ?? 15);
             _mapProvider = SetMapProvider((int)_registry.Read("GMapProvider"));
             GComboJenis!.SelectedIndex = (int)_registry.Read("GMapProvider") - 1;
         }
@@ -150,7 +150,7 @@ public partial class GMapViewer : Form
 
     private void PrintImage(object? sender, PrintPageEventArgs e)
     {
-        Image image = Image.FromFile(_fileName!);
+        using Image image = Image.FromFile(_fileName!);
         float imageWidth = (image.Width * 100) / image.HorizontalResolution;
         float imageHeight = (image.Height * 100) / image.VerticalResolution;
         float pageWidthScale = imageWidth / e.PageBounds.Width;
@@ -180,6 +180,7 @@ public partial class GMapViewer : Form
     private void GMapViewer_FormClosed(object sender, FormClosedEventArgs e)
     {
         _registry.Write("GMapZoom", MapControl!.Zoom, Microsoft.Win32.RegistryValueKind.DWord);
+        if (Directory.Exists(_tempFolder)) Directory.Delete(_tempFolder, true);
     }
 
     private void GPanelTitle_DoubleClick(object sender, EventArgs e)
@@ -318,8 +319,10 @@ public partial class GMapViewer : Form
         graph.FillRectangle(gbrush, e.Bounds);
         // Draw single line border
 
-        graph.DrawRectangle(new Pen(Brushes.Red, 1), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
-        graph.DrawString(e.ToolTipText, new Font("Arial", 11f, FontStyle.Bold), Brushes.White, new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
+        using var pen = new Pen(Brushes.Red, 1);
+        using var font = new Font("Arial", 11f, FontStyle.Bold);
+        graph.DrawRectangle(pen, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
+        graph.DrawString(e.ToolTipText, font, Brushes.White, new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
 
         gbrush.Dispose();
     }

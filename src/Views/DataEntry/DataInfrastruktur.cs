@@ -129,7 +129,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                                 GComboJenis.SelectedIndex = -1;
                             }
                         }
-                        catch (Exception) { }
+                        catch (Exception ex)
+                        {
+                            DebugHelper.ErrorLog("LOAD DATA", "JENIS", nameof(DataInfrastruktur), nameof(FillComboJenis), ex, true);
+                        }
                     }
                 }
             }
@@ -165,7 +168,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                                 GComboKelurahan.SelectedIndex = -1;
                             }
                         }
-                        catch (Exception) { }
+                        catch (Exception ex)
+                        {
+                            DebugHelper.ErrorLog("LOAD DATA", "KELURAHAN", nameof(DataInfrastruktur), nameof(FillComboKelurahan), ex, true);
+                        }
                     }
                 }
             }
@@ -294,13 +300,14 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             if (!IsNewData)
             {
                 Close();
+                return;
             }
             ResetInput();
         }
 
         private void GButtonOpen_Click(object sender, EventArgs e)
         {
-            var open = new OpenFileDialog
+            using var open = new OpenFileDialog
             {
                 Title = @"Pilih file foto",
                 Filter = @"JPEG file|*.jpg;*.jpeg|PNG file|*.png|GIF file|*.gif"

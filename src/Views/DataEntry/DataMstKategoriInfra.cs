@@ -150,6 +150,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             else if (!IsNewData)
             {
                 Close();
+                return;
             }
 
             ResetInput();

@@ -27,8 +27,8 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         {
             try
             {
-                GTextNama.BorderColor = GTextNama.Text.Length == 0 ? Color.Red : Color.Silver;
-                GTextSingkatan.BorderColor = GTextSingkatan.Text.Length == 0 ? Color.Red : Color.Silver;
+                GTextNama.BorderColor = GTextNama.Text.Trim().Length == 0 ? Color.Red : Color.Silver;
+                GTextSingkatan.BorderColor = GTextSingkatan.Text.Trim().Length == 0 ? Color.Red : Color.Silver;
 
                 if (GTextNama.Text.Trim().Length == 0 || GTextSingkatan.Text.Trim().Length == 0)
                 {
@@ -70,7 +70,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         {
             using (new Helpers.Interfaces.WaitCursor(this, false))
             {
-                string cmdString = "SELECT nama_satuan, ket, flg FROM msinfra_satuan WHERE id_satuan = @id";
+                string cmdString = "SELECT nama_satuan, simbol, ket, flg FROM msinfra_satuan WHERE id_satuan = @id";
 
                 using (MySqlConnection connection = _dbHelper.dbConn())
                 using (MySqlCommand command = new MySqlCommand(cmdString, connection) { CommandType = CommandType.Text })
@@ -91,6 +91,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                             reader.Read();
 
                             GTextNama.Text = reader["nama_satuan"].ToString();
+                            string simbol = reader["simbol"].ToString();
+                            GComboSingkatan.SelectedIndex = simbol.EndsWith("²") ? 1 : simbol.EndsWith("³") ? 2 : 0;
+                            GTextSingkatan.Text = GComboSingkatan.SelectedIndex == 0 ? simbol : simbol.Substring(0, simbol.Length - 1);
                             GTextKet.Text = reader["ket"].ToString();
                             GCheckFlg.Checked = reader["flg"].ToString() == "N";
                         }
@@ -183,6 +186,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             if (!IsNewData)
             {
                 Close();
+                return;
             }
 
             ResetInput();

@@ -278,7 +278,11 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                 return;
             }
 
-            if (!IsNewData) Close();
+            if (!IsNewData)
+            {
+                Close();
+                return;
+            }
 
             ResetInput();
         }

@@ -211,6 +211,7 @@ id_user = @user, gps_lat = @lat, gps_lng = @lng, ket = @ket " + $@"WHERE id_surv
 
     if (!IsNewData) {
       Close();
+      return;
     }
     ResetInput();
   }

@@ -133,7 +133,14 @@ namespace id.go.torlator.simataruang.Views.DataView
 
         private void DataPengajuan_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (Directory.Exists(_tempFolder)) Directory.Delete(_tempFolder, true);
+            try
+            {
+                if (Directory.Exists(_tempFolder)) Directory.Delete(_tempFolder, true);
+            }
+            catch (IOException)
+            {
+                // File masih dibuka di aplikasi lain: folder sementara dibiarkan.
+            }
         }
 
         private async void GButtonTampil_Click(object sender, EventArgs e)
@@ -196,7 +203,7 @@ namespace id.go.torlator.simataruang.Views.DataView
         {
             if (!IsDataSelected()) return;
 
-            var open = new OpenFileDialog { Title = "Pilih file hasil proses", Filter = "Semua file|*.*" };
+            using var open = new OpenFileDialog { Title = "Pilih file hasil proses", Filter = "Semua file|*.*" };
             if (open.ShowDialog() != DialogResult.OK) return;
 
             if (!await _pengajuanRest.UploadHasil(IdPemohon, _idPengajuan, IdProses, GTextKetFile.Text.Trim(), open.FileName))

@@ -15,6 +15,7 @@ namespace id.go.torlator.simataruang.Views.DataView
         private readonly ChatController _chatController = new ChatController();
         private ChatController _chatPesan = new ChatController();
         private int _idRoom;
+        private Task _loadPesan = Task.CompletedTask;
 
         public DataPercakapan()
         {
@@ -23,9 +24,9 @@ namespace id.go.torlator.simataruang.Views.DataView
             RadChatPesan.Author = new Author(Resources.user, Globals.UserNamaLengkap);
         }
 
-        private async Task LoadPesan()
+        private Task LoadPesan()
         {
-            await _chatPesan.GetPesan(_idRoom, RadChatPesan, RadChatPesan.Author, Resources.user_64, this);
+            return _loadPesan = _chatPesan.GetPesan(_idRoom, RadChatPesan, RadChatPesan.Author, Resources.user_64, this);
         }
 
         private async void DataPercakapan_Load(object sender, EventArgs e)
@@ -43,12 +44,14 @@ namespace id.go.torlator.simataruang.Views.DataView
             int idRoom = DataGridHelper.GetCellValue<int>(DataGGC, "usulan_id");
             if (idRoom == 0 || idRoom == _idRoom) return;
 
-            // Ruang lain: pesan dimuat ulang seluruhnya.
+            // Ruang lain: pesan dimuat ulang seluruhnya, setelah pesan ruang sebelumnya selesai dimuat.
             _idRoom = idRoom;
+            await _loadPesan;
+            if (idRoom != _idRoom) return;
             RadChatPesan.ChatElement.MessagesViewElement.Items.Clear();
             _chatPesan = new ChatController();
             await LoadPesan();
-            _chatController.UpdateStatusBaca(_idRoom);
+            _chatController.UpdateStatusBaca(idRoom);
         }
 
         private async void RadChatPesan_SendMessage(object sender, SendMessageEventArgs e)

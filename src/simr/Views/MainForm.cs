@@ -108,7 +108,7 @@ namespace id.go.torlator.simataruang.Views
 
         private async Task DoTanggalJam()
         {
-            while (true)
+            while (!IsDisposed)
             {
                 var dateNow = DateTime.Now;
                 this.labelJam.Text = dateNow.ToString("HH") + ":" + dateNow.ToString("mm");
@@ -228,7 +228,7 @@ namespace id.go.torlator.simataruang.Views
 
         private void GButtonMenuPeta_Click(object sender, EventArgs e)
         {
-            var peta = new GMapViewerInfra();
+            using var peta = new GMapViewerInfra();
             peta.ShowDialog();
         }
 
@@ -355,9 +355,13 @@ namespace id.go.torlator.simataruang.Views
             var linearGradientBrush = new LinearGradientBrush(e.Bounds, Color.FromArgb(255, 117, 0, 97),
                 Color.FromArgb(255, 239, 11, 81), 45);
             g.FillRectangle(linearGradientBrush, e.Bounds);
-            g.DrawRectangle(new Pen(Brushes.Red, 1), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
-            g.DrawString(e.ToolTipText, new Font("Arial", 11.0f, FontStyle.Bold), Brushes.White,
-                new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
+            using (var pen = new Pen(Brushes.Red, 1))
+            using (var font = new Font("Arial", 11.0f, FontStyle.Bold))
+            {
+                g.DrawRectangle(pen, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
+                g.DrawString(e.ToolTipText, font, Brushes.White,
+                    new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
+            }
 
             linearGradientBrush.Dispose();
         }
@@ -369,7 +373,7 @@ namespace id.go.torlator.simataruang.Views
 
         private void TsmJenisLayanan_Click(object sender, EventArgs e)
         {
-            var dataLayanan = new DataLayanan();
+            using var dataLayanan = new DataLayanan();
             dataLayanan.ShowDialog();
         }
 
@@ -396,7 +400,7 @@ namespace id.go.torlator.simataruang.Views
 
         private void TmsRekapInfra_Click(object sender, EventArgs e)
         {
-            var viewRekapInfra = new RekapInfrastruktur();
+            using var viewRekapInfra = new RekapInfrastruktur();
             viewRekapInfra.ShowDialog();
         }
     }

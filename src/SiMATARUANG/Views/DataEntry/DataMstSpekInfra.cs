@@ -84,7 +84,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                             GComboSatuan.SelectedIndex = -1;
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception ex)
+                    {
+                        DebugHelper.ErrorLog("LOAD DATA", "SATUAN", nameof(DataMstSpekInfra), nameof(FillCombo), ex, true);
+                    }
                 }
             }
         }
@@ -191,7 +194,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             }
 
             if (!IsNewData)
+            {
                 Close();
+                return;
+            }
 
             ResetInput();
 

@@ -61,7 +61,7 @@ namespace id.go.torlator.simataruang.Views.Common
             }
             else
             {
-                _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom"));
+                _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom") ?? 15);
                 _mapProvider = SetMapProvider((int)_registry.Read("GMapProvider"));
                 GComboJenis.SelectedIndex = (int)_registry.Read("GMapProvider") - 1;
             }
@@ -129,8 +129,9 @@ namespace id.go.torlator.simataruang.Views.Common
                         MapControl.ShowCenter = false;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    DebugHelper.ErrorLog("PETA", "LOAD", nameof(GMapViewerInfra), nameof(LoadMap), ex, true);
                 }
                 finally
                 {
@@ -141,7 +142,7 @@ namespace id.go.torlator.simataruang.Views.Common
 
         private void PrintImage(object sender, PrintPageEventArgs e)
         {
-            var img = Image.FromFile(_fileName);
+            using var img = Image.FromFile(_fileName);
             var widthFactor = img.Width * 100 / img.HorizontalResolution;
             var heightFactor = img.Height * 100 / img.VerticalResolution;
 
@@ -175,6 +176,7 @@ namespace id.go.torlator.simataruang.Views.Common
         private void GMapViewerInfra_FormClosed(object sender, FormClosedEventArgs e)
         {
             _registry.Write("GMapZoom", MapControl.Zoom, RegistryValueKind.DWord);
+            if (Directory.Exists(_tempFolder)) Directory.Delete(_tempFolder, true);
         }
         private void GPanelTitle_DoubleClick(object sender, EventArgs e)
         {
@@ -220,6 +222,7 @@ namespace id.go.torlator.simataruang.Views.Common
                 var printDialog = new PrintDialog();
                 var printDoc = new PrintDocument();
                 if (printDialog.ShowDialog() != DialogResult.OK) return;
+                printDoc.PrinterSettings = printDialog.PrinterSettings;
                 var margins = new Margins(12, 12, 12, 12);
                 printDoc.DefaultPageSettings.Margins = margins;
                 printDoc.DefaultPageSettings.Landscape = true;
@@ -314,8 +317,12 @@ namespace id.go.torlator.simataruang.Views.Common
             var gfx = e.Graphics;
             var grad = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.FromArgb(255, 117, 0, 97), Color.FromArgb(255, 239, 11, 81), 45);
             gfx.FillRectangle(grad, e.Bounds);
-            gfx.DrawRectangle(new Pen(Brushes.Red, 1), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
-            gfx.DrawString(e.ToolTipText, new Font("Arial", 11, FontStyle.Bold), Brushes.White, new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
+            using (var pen = new Pen(Brushes.Red, 1))
+            using (var font = new Font("Arial", 11, FontStyle.Bold))
+            {
+                gfx.DrawRectangle(pen, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1));
+                gfx.DrawString(e.ToolTipText, font, Brushes.White, new PointF(e.Bounds.X + 3, e.Bounds.Y + 7));
+            }
             grad.Dispose();
         }
 

@@ -126,9 +126,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
               GComboKategori.SelectedIndex = -1;
             }
           }
-          catch (Exception)
+          catch (Exception ex)
           {
-            // ignore
+            DebugHelper.ErrorLog("LOAD DATA", "KATEGORI", nameof(DataMstJenisInfra), nameof(FillComboKategori), ex, true);
           }
         }
       }
@@ -250,6 +250,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         _imgFromFile = Image.FromFile(openFileDialog.FileName ?? throw new Exception("No file selected."));
         if (_imgFromFile.Width > 36 || _imgFromFile.Height > 36)
         {
+          _imgFromFile.Dispose();
           _notifHelper.MsgBoxWarning("Ukuran gambar tidak boleh lebih dari 36x36 pixels.", "");
           throw new Exception("Image is too big.");
         }
@@ -260,7 +261,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
       }
       catch (Exception)
       {
-        _iconMarker = null;
+        // Marker yang tampil (dan tersimpan) tetap dipakai.
       }
     }
 
@@ -285,7 +286,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
       }
 
       if (!IsNewData)
+      {
         Close();
+        return;
+      }
 
       ResetInput();
     }

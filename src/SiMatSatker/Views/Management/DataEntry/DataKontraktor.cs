@@ -31,12 +31,12 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         {
             try
             {
-                GTextNpwp.BorderColor = (GTextNpwp.Text.Length) == 0 ? Color.Red : Color.Silver;
-                GTextNama.BorderColor = (GTextNama.Text.Length) == 0 ? Color.Red : Color.Silver;
-                GTextAlamat.BorderColor = (GTextAlamat.Text.Length) == 0 ? Color.Red : Color.Silver;
-                GTextKota.BorderColor = (GTextKota.Text.Length) == 0 ? Color.Red : Color.Silver;
-                GTextKontak.BorderColor = (GTextKontak.Text.Length) == 0 ? Color.Red : Color.Silver;
-                GComboProvinsi.BorderColor = (GComboProvinsi.Text.Length) == 0 ? Color.Red : Color.Silver;
+                GTextNpwp.BorderColor = (GTextNpwp.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
+                GTextNama.BorderColor = (GTextNama.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
+                GTextAlamat.BorderColor = (GTextAlamat.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
+                GTextKota.BorderColor = (GTextKota.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
+                GTextKontak.BorderColor = (GTextKontak.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
+                GComboProvinsi.BorderColor = (GComboProvinsi.Text.Trim().Length) == 0 ? Color.Red : Color.Silver;
 
                 if (GTextNpwp.Text.Trim().Length == 0
                      || GTextNama.Text.Trim().Length == 0
@@ -145,8 +145,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                         IsDataSaved = true;
                         return true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        DebugHelper.ErrorLog("SIMPAN DATA", "KONTRAKTOR", nameof(DataKontraktor), nameof(SimpanData), ex);
                         IsDataSaved = false;
                         return false;
                     }
@@ -181,7 +182,11 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                 );
                 return;
             }
-            if (!IsNewData) this.Close();
+            if (!IsNewData)
+            {
+                this.Close();
+                return;
+            }
             ResetInput();
         }
 

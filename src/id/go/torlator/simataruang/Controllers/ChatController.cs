@@ -54,7 +54,8 @@ internal class ChatController : DbConnection
         } 
         catch (Exception ex)
         {
-            Console.WriteLine(ex);
+            _chatCount = 0;
+            DebugHelper.ErrorLog("CHAT", "PESAN", nameof(ChatController), nameof(GetPesan), ex, true);
         }
         finally
         {
@@ -117,7 +118,10 @@ internal class ChatController : DbConnection
 
             dataGrid.Visible = dt.Rows.Count > 0;
         }
-        catch (Exception) { /* ignored */ }
+        catch (Exception ex)
+        {
+            DebugHelper.ErrorLog("CHAT", "LIST", nameof(ChatController), nameof(GetDataPercakapan), ex, true);
+        }
     }
 
     #endregion

@@ -60,9 +60,9 @@ internal class MasterController : DbConnection
 
             dataGrid.Visible = dt.Rows.Count > 0;
         }
-        catch (Exception)
+        catch (Exception ex)
         { 
-            /* ignored */
+            DebugHelper.ErrorLog("LAYANAN", "LIST", nameof(MasterController), nameof(GetDataLayanan), ex, true);
         }
     }
 

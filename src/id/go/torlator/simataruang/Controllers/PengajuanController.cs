@@ -240,7 +240,10 @@ internal class PengajuanController : DbConnection
 
             dataGrid.Visible = dt.Rows.Count > 0;
         }
-        catch (Exception) { /* ignored */ }
+        catch (Exception ex)
+        {
+            DebugHelper.ErrorLog("PENGAJUAN", "RIWAYAT", Name, nameof(GetDataRiwayatPengajuan), ex, true);
+        }
     }
 
     #endregion
