@@ -60,6 +60,11 @@ namespace SiMATARUANG.Tests
                 Screens.SelectRow(view, "Nama Proyek", "TAMAN KOTA WALIAN");
                 Ui.OnDialog<DataProyekMapping>(f =>
                 {
+                    Ui.OnFileDialog(Photos.Jpeg("tanpa-gps", Color.Olive));
+                    Ui.Click(f, "GButtonOpen");
+                    Ui.Click(f, "GButtonAdd");
+                    Assert.Contains("Lengkapi data-data yang diberi tanda merah sebelum melanjutkan.", Ui.Messages);
+
                     Ui.OnFileDialog(photo);
                     Ui.Click(f, "GButtonOpen");
                     Assert.Equal(1.447012, double.Parse(Ui.Get<Guna2TextBox>(f, "GTextLat").Text), 6);

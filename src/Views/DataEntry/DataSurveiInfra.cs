@@ -109,7 +109,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                         GComboJenis.SelectedIndex = -1;
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    DebugHelper.ErrorLog("LOAD DATA", "JENIS", nameof(DataSurveiInfra), nameof(FillComboJenis), ex, true);
+                }
             }
         }
     }
@@ -151,7 +154,10 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                     GComboInfra.SelectedIndex = -1;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                DebugHelper.ErrorLog("LOAD DATA", "INFRASTRUKTUR", nameof(DataSurveiInfra), nameof(FillComboInfra), ex, true);
+            }
         }
     }
 }
@@ -187,8 +193,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                             GComboSurveyor.SelectedIndex = -1;
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        DebugHelper.ErrorLog("LOAD DATA", "SURVEYOR", nameof(DataSurveiInfra), nameof(FillComboSurveyor), ex, true);
                     }
                 }
             }
@@ -222,8 +229,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                         
                         return true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        DebugHelper.ErrorLog("SIMPAN DATA", "SURVEI", nameof(DataSurveiInfra), nameof(SimpanData), ex);
                         return false;
                     }
                     
@@ -251,7 +259,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
        private void GButtonOpen_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog
+            using OpenFileDialog dialog = new OpenFileDialog
             {
                 Title = "Pilih file foto",
                 Filter = "JPEG file|*.jpg;*.jpeg|PNG file|*.png"
@@ -263,8 +271,8 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
             GTextFoto.Text = System.IO.Path.GetFileName(dialog.FileName);
             _exifHelper.ExtractExifData(dialog.FileName);
-            GTextLat.Text = _exifHelper.GPSLatitude.HasValue ? Math.Round((Double)_exifHelper.GPSLatitude, 6).ToString(System.Globalization.CultureInfo.CurrentCulture) : "-";
-            GTextLng.Text = _exifHelper.GPSLongitude.HasValue ? Math.Round((double) _exifHelper.GPSLongitude, 6).ToString(System.Globalization.CultureInfo.CurrentCulture) : "-";
+            GTextLat.Text = _exifHelper.GPSLatitude.HasValue ? Math.Round((Double)_exifHelper.GPSLatitude, 6).ToString(System.Globalization.CultureInfo.CurrentCulture) : string.Empty;
+            GTextLng.Text = _exifHelper.GPSLongitude.HasValue ? Math.Round((double) _exifHelper.GPSLongitude, 6).ToString(System.Globalization.CultureInfo.CurrentCulture) : string.Empty;
  
         }
 

@@ -93,8 +93,8 @@ public partial class DataSurveiProyek : Form {
               GComboProyek.SelectedIndex = -1;
             }
           }
-          catch (Exception) {
-            // ignored
+          catch (Exception ex) {
+            DebugHelper.ErrorLog("LOAD DATA", "PROYEK", nameof(DataSurveiProyek), nameof(FillComboProyek), ex, true);
           }
         }
       }
@@ -128,8 +128,8 @@ public partial class DataSurveiProyek : Form {
               GComboSurveyor.SelectedIndex = -1;
             }
           }
-          catch (Exception) {
-            // ignored
+          catch (Exception ex) {
+            DebugHelper.ErrorLog("LOAD DATA", "SURVEYOR", nameof(DataSurveiProyek), nameof(FillComboSurveyor), ex, true);
           }
         }
       }
@@ -180,7 +180,7 @@ id_user = @user, gps_lat = @lat, gps_lng = @lng, ket = @ket " + $@"WHERE id_surv
   private void DataSurveiProyek_KeyDown(object sender, KeyEventArgs e) { }
 
   private void GButtonOpen_Click(object sender, EventArgs e) {
-    OpenFileDialog fDlg = new() {
+    using OpenFileDialog fDlg = new() {
       Title = "Pilih file foto",
       Filter = @"JPEG file|*.jpg;*.jpeg|PNG file|*.png"
     };
@@ -192,9 +192,9 @@ id_user = @user, gps_lat = @lat, gps_lng = @lng, ket = @ket " + $@"WHERE id_surv
     GTextFoto.Text = Path.GetFileName(fDlg.FileName);
     _exifHelper.ExtractExifData(fDlg.FileName);
     GTextLat.Text = _exifHelper.GPSLatitude.HasValue
-      ? Math.Round((double)_exifHelper.GPSLatitude.Value, 6).ToString(CultureInfo.CurrentCulture) : "-";
+      ? Math.Round((double)_exifHelper.GPSLatitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
     GTextLng.Text = _exifHelper.GPSLongitude.HasValue
-      ? Math.Round((double)_exifHelper.GPSLongitude.Value, 6).ToString(CultureInfo.CurrentCulture) : "-";
+      ? Math.Round((double)_exifHelper.GPSLongitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
   }
 
   private void GButtonSimpan_Click(object sender, EventArgs e) {

@@ -112,8 +112,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                     GComboSpek.SelectedIndex = -1;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DebugHelper.ErrorLog("LOAD DATA", "SPESIFIKASI", nameof(DataProyekSpek), nameof(FillCombo), ex, true);
             }
         }
 
@@ -149,8 +150,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                     GButtonDel.Enabled = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DebugHelper.ErrorLog("LOAD DATA", "SPESIFIKASI PROYEK", nameof(DataProyekSpek), nameof(LoadDataToGrid), ex, true);
             }
         }
 

@@ -31,7 +31,7 @@ public class DataSurveiProyekFoto : Form
     public int SurveiId;
     public int ProyekId;
     public string ProyekNama;
-    private int _dataId;
+    private int _dataId = -1;
     private bool _is360;
     readonly string _tempFolder = Path.GetTempPath() + Path.GetRandomFileName();
 
@@ -148,9 +148,9 @@ public class DataSurveiProyekFoto : Form
                         GButtonDel.Enabled = false;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // ignored
+                    DebugHelper.ErrorLog("LOAD DATA", "FOTO SURVEI", nameof(DataSurveiProyekFoto), nameof(LoadDataToGrid), ex, true);
                 }
             }
         }
@@ -210,6 +210,9 @@ public class DataSurveiProyekFoto : Form
             return;
         }
 
+        // Hapus juga file foto di server.
+        _ = _restHelper.DeleteSurveiFile("proyek", ProyekId, SurveiId, DataGridHelper.GetCellValue<string>(DataGGC, "foto_survei"));
+
         // Reload.
         LoadDataToGrid();
     }
@@ -242,7 +245,7 @@ public class DataSurveiProyekFoto : Form
 
     private void GButtonOpen_Click(object sender, EventArgs e)
     {
-        OpenFileDialog ofd = new()
+        using OpenFileDialog ofd = new()
         {
             Title = "Pilih file foto",
             Filter = "JPEG file|*.jpg;*.jpeg|PNG file|*.png",

@@ -21,7 +21,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
         public int ProyekId;
         public string ProyekNama;
         public string ProyekStatus;
-        private int _dataId;
+        private int _dataId = -1;
 
         public DataProyekMapping()
         {
@@ -119,6 +119,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                         }
                         catch (Exception ex)
                         {
+                            DebugHelper.ErrorLog("LOAD DATA", "MAPPING", nameof(DataProyekMapping), nameof(LoadDataToGrid), ex, true);
                             return;
                         }
                     }
@@ -200,7 +201,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
         private void GButtonOpen_Click(object sender, EventArgs e)
         {
-            var openFileDialogue = new OpenFileDialog
+            using var openFileDialogue = new OpenFileDialog
             {
                 Title = @"Pilih file foto",
                 Filter = @"JPEG file|*.jpg;*.jpeg|PNG file|*.png"
@@ -211,8 +212,8 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             GTextFoto.Text = openFileDialogue.FileName;
             _exifHelper.ExtractExifData(openFileDialogue.FileName);
 
-            GTextLat.Text = _exifHelper.GPSLatitude != null ? Math.Round((double)_exifHelper.GPSLatitude, 6).ToString() : "-";
-            GTextLng.Text = _exifHelper.GPSLongitude != null ? Math.Round((double)_exifHelper.GPSLongitude, 6).ToString() : "-";
+            GTextLat.Text = _exifHelper.GPSLatitude != null ? Math.Round((double)_exifHelper.GPSLatitude, 6).ToString() : string.Empty;
+            GTextLng.Text = _exifHelper.GPSLongitude != null ? Math.Round((double)_exifHelper.GPSLongitude, 6).ToString() : string.Empty;
         }
 
         private void GButtonAdd_Click(object sender, EventArgs e)
