@@ -4,7 +4,7 @@ SET NAMES utf8mb4;
 INSERT INTO mstbl (TBCOD, TBKEY, TBTXT0, TBTXT1) VALUES
   ('APP', 'APIURL', 'MAIN', '127.0.0.1:5180'),
   ('APP', 'APIURL', 'BDC', '127.0.0.1:5180'),
-  ('APP', 'UPDATE', 'URL', 'http://127.0.0.1:5180/update/simataruang.xml');
+  ('APP', 'UPDATE', 'URL', 'https://127.0.0.1:5180/update/simataruang.xml');
 
 -- Kata sandi contoh: "rahasia".
 INSERT INTO pengguna (nik, nama_lengkap, grup, password, flg) VALUES

@@ -73,7 +73,7 @@ namespace SiMATARUANG.Tests
         public void NewerMandatoryUpdateTellsTheUserAndEnds()
         {
             string xml = Path.Combine(Path.GetTempPath(), "simataruang-baru.xml");
-            File.WriteAllText(xml, "<item><version>9.0.0.0</version><url>http://127.0.0.1:5180/update/SiMATARUANG.zip</url></item>");
+            File.WriteAllText(xml, "<item><version>9.0.0.0</version><url>https://127.0.0.1:5180/update/SiMATARUANG.zip</url></item>");
             Db.Execute("UPDATE mstbl SET TBTXT1 = @value WHERE TBCOD = 'APP' AND TBKEY = 'UPDATE'", new Uri(xml).AbsoluteUri);
             try
             {
@@ -87,7 +87,7 @@ namespace SiMATARUANG.Tests
             }
             finally
             {
-                Db.Execute("UPDATE mstbl SET TBTXT1 = @value WHERE TBCOD = 'APP' AND TBKEY = 'UPDATE'", "http://127.0.0.1:5180/update/simataruang.xml");
+                Db.Execute("UPDATE mstbl SET TBTXT1 = @value WHERE TBCOD = 'APP' AND TBKEY = 'UPDATE'", "https://127.0.0.1:5180/update/simataruang.xml");
             }
         }
 

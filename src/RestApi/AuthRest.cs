@@ -34,7 +34,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             if (string.IsNullOrEmpty(apiUrl)) return null;
 
-            var api = "http://" + apiUrl + "/api/auth/login";
+            var api = "https://" + apiUrl + "/api/auth/login";
             try
             {
                 using var client = new RestClient();

@@ -16,7 +16,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             if (Globals.ApiBdcUrl?.Length > 0)
             {
-                _mainUrl = "http://" + Globals.ApiBdcUrl + "/api";
+                _mainUrl = "https://" + Globals.ApiBdcUrl + "/api";
             }
             else
             {

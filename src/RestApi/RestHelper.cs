@@ -17,7 +17,7 @@ namespace id.go.torlator.simataruang.RestApi
         {
             if (Globals.ApiMainUrl?.Length > 0)
             {
-                _mainUrl = "http://" + Globals.ApiMainUrl + "/api";
+                _mainUrl = "https://" + Globals.ApiMainUrl + "/api";
             }
             else
             {
