@@ -283,7 +283,7 @@ namespace id.go.torlator.simataruang.Views.Common
             MapControl.CanDragMap = true;
             MapControl.EmptyTileColor = Color.Navy;
             MapControl.GrayScaleMode = false;
-            MapControl.HelperLineOption = GMap.NET.WindowsForms.HelperLineOptions.DontShowHelperLines;
+            MapControl.HelperLineOption = GMap.NET.WindowsForms.HelperLineOptions.DontShow;
             MapControl.LevelsKeepInMemory = 5;
             MapControl.Location = new Point(0, 52);
             MapControl.MarkersEnabled = true;

@@ -3,8 +3,6 @@ namespace GMap.NET.WindowsForms
 {
     public enum HelperLineOptions
     {
-        // The two designers name it differently; both mean no helper lines.
         DontShow,
-        DontShowHelperLines,
     }
 }
