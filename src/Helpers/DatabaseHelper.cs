@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
-using id.go.torlator.simataruang.Helpers;
 using id.go.torlator.simataruang.Helpers.Interfaces;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;

@@ -74,9 +74,8 @@ namespace id.go.torlator.simataruang.RestApi
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
                     var statCode = response.StatusCode;
-                    var statUint = (int)statCode;
                     throw new Exception(String.Format(
-                        "StatusCode: {0} / {1} / {2}", statCode, statUint, response.Content));
+                        "StatusCode: {0} / {1} / {2}", statCode, (int)statCode, response.Content));
                 }
                 return true;
             }

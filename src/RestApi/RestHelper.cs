@@ -41,7 +41,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 return response.Content;
@@ -66,7 +65,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return false;
                 }
                 return true;
@@ -94,7 +92,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 var downData = await client.DownloadDataAsync(request);
@@ -122,7 +119,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 return response.Content;
@@ -147,7 +143,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return false;
                 }
                 return true;
@@ -175,7 +170,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 var downData = await client.DownloadDataAsync(request);
@@ -202,7 +196,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 return response.Content;
@@ -229,7 +222,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 return response.Content;
@@ -256,7 +248,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 var downData = await client.DownloadDataAsync(request);
@@ -285,7 +276,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 var downData = await client.DownloadDataAsync(request);
@@ -315,7 +305,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 return response.Content;
@@ -345,7 +334,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return null;
                 }
                 var downData = await client.DownloadDataAsync(request);
@@ -373,7 +361,6 @@ namespace id.go.torlator.simataruang.RestApi
                 var response = await client.ExecutePostAsync(request);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    var statCode = response.StatusCode;
                     return false;
                 }
                 return true;

@@ -159,7 +159,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
               GComboUntuk.SelectedIndex     = int.Parse(dataReader["peruntukan"].ToString()) - 1;
               GPanelColor.FillColor         = dataReader["warna_garis"] != DBNull.Value
                 ? Color.FromArgb(int.Parse(dataReader["warna_garis"].ToString()))
-                : GPanelColor.FillColor = Color.FromArgb(-9539676);
+                : Color.FromArgb(-9539676);
               GPictureMarker.Image =
                 dataReader["icon_marker"] == DBNull.Value
                   ? Resources.map_marker_36

@@ -148,7 +148,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
                             return true;
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                             return false;
                         }
@@ -273,7 +273,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
         private void DataGGC_SelectedRecordsChanged(object sender, Syncfusion.Grouping.SelectedRecordsChangedEventArgs e)
         {
-            _dataId = Convert.ToInt32(DataGridHelper.GetCellValue<int>(DataGGC, "id_mapping"));
+            _dataId = DataGridHelper.GetCellValue<int>(DataGGC, "id_mapping");
         }
 
         private void GTextLat_KeyPress(object sender, KeyPressEventArgs e)

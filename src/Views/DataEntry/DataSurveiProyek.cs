@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
 
 namespace id.go.torlator.simataruang.Views.DataEntry;
 
@@ -192,9 +191,9 @@ id_user = @user, gps_lat = @lat, gps_lng = @lng, ket = @ket " + $@"WHERE id_surv
     GTextFoto.Text = Path.GetFileName(fDlg.FileName);
     _exifHelper.ExtractExifData(fDlg.FileName);
     GTextLat.Text = _exifHelper.GPSLatitude.HasValue
-      ? Math.Round((double)_exifHelper.GPSLatitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
+      ? Math.Round(_exifHelper.GPSLatitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
     GTextLng.Text = _exifHelper.GPSLongitude.HasValue
-      ? Math.Round((double)_exifHelper.GPSLongitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
+      ? Math.Round(_exifHelper.GPSLongitude.Value, 6).ToString(CultureInfo.CurrentCulture) : string.Empty;
   }
 
   private void GButtonSimpan_Click(object sender, EventArgs e) {
