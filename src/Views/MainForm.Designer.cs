@@ -986,9 +986,9 @@ namespace id.go.torlator.simataruang.Views
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SEPAKAT";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainFormRed_FormClosed);
-            this.Load += new System.EventHandler(this.MainFormRed_Load);
-            this.Resize += new System.EventHandler(this.MainFormRed_Resize);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
+            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.GPanelSideMenu.ResumeLayout(false);
             this.GPanelSkrk.ResumeLayout(false);
             this.GPanelDashboard.ResumeLayout(false);

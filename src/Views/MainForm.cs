@@ -144,7 +144,7 @@ namespace id.go.torlator.simataruang.Views
 
         #region "Main Form's event"
 
-        private void MainFormRed_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             LabelNama.Text = Globals.UserNamaLengkap;
             LabelLogin.Text = Globals.UserNik;
@@ -170,17 +170,17 @@ namespace id.go.torlator.simataruang.Views
             Close();
         }
 
-        private void MainFormRed_Resize(object sender, EventArgs e)
+        private void MainForm_Resize(object sender, EventArgs e)
         {
             MaximizedBounds = Screen.GetWorkingArea(this);
         }
 
-        private void MainFormRed_FormClosed(object sender, FormClosedEventArgs e)
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (_isLogout)
             {
-                var log = new LoginScreen();
-                log.Show();
+                var loginScreen = new LoginScreen();
+                loginScreen.Show();
             }
             else
             {
@@ -275,8 +275,8 @@ namespace id.go.torlator.simataruang.Views
         private void TsmSatuan_Click(object sender, EventArgs e)
         {
             CloseChildForms();
-            var viewMstSatuanInfra1 = new ViewMstSatuanInfra { MdiParent = this };
-            viewMstSatuanInfra1.Show();
+            var viewInfraMasterSatuan = new ViewMstSatuanInfra { MdiParent = this };
+            viewInfraMasterSatuan.Show();
         }
 
         private void TsmJenisInfra_Click(object sender, EventArgs e)
@@ -289,8 +289,8 @@ namespace id.go.torlator.simataruang.Views
         private void TsmSpekInfra_Click(object sender, EventArgs e)
         {
             CloseChildForms();
-            var viewInfaraMasterSpek = new ViewMstSpekInfra { MdiParent = this };
-            viewInfaraMasterSpek.Show();
+            var viewInfraMasterSpek = new ViewMstSpekInfra { MdiParent = this };
+            viewInfraMasterSpek.Show();
         }
 
 
@@ -304,8 +304,8 @@ namespace id.go.torlator.simataruang.Views
         private void TsmSurveiInfra_Click(object sender, EventArgs e)
         {
             CloseChildForms();
-            var ViewSurveiInfra1 = new ViewSurveiInfra { MdiParent = this };
-            ViewSurveiInfra1.Show();
+            var viewSurveiInfra = new ViewSurveiInfra { MdiParent = this };
+            viewSurveiInfra.Show();
         }
 
         private void TsmSurveiSkrk_Click(object sender, EventArgs e)
@@ -316,8 +316,8 @@ namespace id.go.torlator.simataruang.Views
         private void TsmSurveiProyek_Click(object sender, EventArgs e)
         {
             CloseChildForms();
-            var ViewSurveiProyek1 = new ViewSurveiProyek { MdiParent = this };
-            ViewSurveiProyek1.Show();
+            var viewSurveiProyek = new ViewSurveiProyek { MdiParent = this };
+            viewSurveiProyek.Show();
         }
 
         private void TsmSurveiBapSkrk_Click(object sender, EventArgs e)

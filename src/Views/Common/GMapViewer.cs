@@ -78,12 +78,12 @@ public partial class GMapViewer : Form
         else
         {
             _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom") ?? 15);
-            _mapProvider = SetMapProvider((int)_registry.Read("GMapProvider"));
+            _mapProvider = GetMapProvider((int)_registry.Read("GMapProvider"));
             GComboJenis!.SelectedIndex = (int)_registry.Read("GMapProvider") - 1;
         }
     }
 
-    private static GMapProvider SetMapProvider(int mapIndex)
+    private static GMapProvider GetMapProvider(int mapIndex)
     {
         return mapIndex switch
         {
@@ -283,7 +283,7 @@ public partial class GMapViewer : Form
             return;
         }
 
-        _mapProvider = (SetMapProvider(GComboJenis.SelectedIndex + 1));
+        _mapProvider = (GetMapProvider(GComboJenis.SelectedIndex + 1));
         MapControl!.MapProvider = _mapProvider;
         _registry.Write("GMapProvider", GComboJenis.SelectedIndex + 1, Microsoft.Win32.RegistryValueKind.DWord);
         PanelJenisPeta!.Visible = false;
