@@ -62,12 +62,12 @@ namespace id.go.torlator.simataruang.Views.Common
             else
             {
                 _mapZoom = Convert.ToDouble(_registry.Read("GMapZoom") ?? 15);
-                _mapProvider = SetMapProvider((int)_registry.Read("GMapProvider"));
+                _mapProvider = GetMapProvider((int)_registry.Read("GMapProvider"));
                 GComboJenis.SelectedIndex = (int)_registry.Read("GMapProvider") - 1;
             }
         }
 
-        private static GMapProvider SetMapProvider(int mapIndex)
+        private static GMapProvider GetMapProvider(int mapIndex)
         {
             switch (mapIndex)
             {
@@ -143,27 +143,27 @@ namespace id.go.torlator.simataruang.Views.Common
         private void PrintImage(object sender, PrintPageEventArgs e)
         {
             using var img = Image.FromFile(_fileName);
-            var widthFactor = img.Width * 100 / img.HorizontalResolution;
-            var heightFactor = img.Height * 100 / img.VerticalResolution;
+            var imageWidth = img.Width * 100 / img.HorizontalResolution;
+            var imageHeight = img.Height * 100 / img.VerticalResolution;
 
-            var widthScaleRatio = widthFactor / e.PageBounds.Width;
-            var heightScaleRatio = heightFactor / e.PageBounds.Height;
+            var widthScaleRatio = imageWidth / e.PageBounds.Width;
+            var heightScaleRatio = imageHeight / e.PageBounds.Height;
 
             if (widthScaleRatio > 1 | heightScaleRatio > 1)
             {
                 if (widthScaleRatio > heightScaleRatio)
                 {
-                    widthFactor /= widthScaleRatio;
-                    heightFactor /= widthScaleRatio;
+                    imageWidth /= widthScaleRatio;
+                    imageHeight /= widthScaleRatio;
                 }
                 else
                 {
-                    widthFactor /= heightScaleRatio;
-                    heightFactor /= heightScaleRatio;
+                    imageWidth /= heightScaleRatio;
+                    imageHeight /= heightScaleRatio;
                 }
             }
-            e.Graphics.DrawImage(img, (e.PageBounds.Width - widthFactor) / 2,
-                (e.PageBounds.Height - heightFactor) / 2, (int)widthFactor, (int)heightFactor);
+            e.Graphics.DrawImage(img, (e.PageBounds.Width - imageWidth) / 2,
+                (e.PageBounds.Height - imageHeight) / 2, (int)imageWidth, (int)imageHeight);
         }
 
         private void GMapViewerInfra_Load(object sender, EventArgs e)
@@ -193,14 +193,12 @@ namespace id.go.torlator.simataruang.Views.Common
         private void GButtonZoomIn_Click(object sender, EventArgs e)
         {
             if (MapControl.Zoom == 20) return;
-            var level = MapControl.Zoom + 1;
-            MapControl.Zoom = level;
+            MapControl.Zoom++;
         }
 
         private void GButtonZoomOut_Click(object sender, EventArgs e)
         {
-            var level = MapControl.Zoom - 1;
-            MapControl.Zoom = level;
+            MapControl.Zoom--;
         }
 
         private void GButtonPilihPeta_Click(object sender, EventArgs e)
@@ -267,7 +265,7 @@ namespace id.go.torlator.simataruang.Views.Common
                 return;
             }
 
-            _mapProvider = SetMapProvider(GComboJenis.SelectedIndex + 1);
+            _mapProvider = GetMapProvider(GComboJenis.SelectedIndex + 1);
             MapControl.MapProvider = _mapProvider;
             _registry.Write("GMapProvider", GComboJenis.SelectedIndex + 1, RegistryValueKind.DWord);
             PanelJenisPeta.Visible = false;
