@@ -65,9 +65,9 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
                 return true;
             }
-            catch (Exception Ex)
+            catch (Exception ex)
             {
-                MessageBox.Show(Ex.Message, "SiMATARUANG", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(ex.Message, "SiMATARUANG", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
         }
@@ -100,12 +100,12 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                 using MySqlDataReader dr = cmd.ExecuteReader();
                 if (dr.HasRows)
                 {
-                    List<ComboBoxHelper> nd = new List<ComboBoxHelper>();
+                    List<ComboBoxHelper> comboItems = new List<ComboBoxHelper>();
                     while (dr.Read())
                     {
-                        nd.Add(new ComboBoxHelper(dr["kat"].ToString(), dr["id_spek"].ToString()));
+                        comboItems.Add(new ComboBoxHelper(dr["kat"].ToString(), dr["id_spek"].ToString()));
                     }
-                    GComboSpek.DataSource = nd;
+                    GComboSpek.DataSource = comboItems;
                     GComboSpek.DisplayMember = "Description";
                     GComboSpek.ValueMember = "Value";
                     GComboSpek.IntegralHeight = true;
@@ -261,7 +261,7 @@ namespace id.go.torlator.simataruang.Views.DataEntry
 
         private void GTextSpekAngka_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !(char.IsDigit(e.KeyChar)) && !(e.KeyChar == (char)8);
+            e.Handled = !(char.IsDigit(e.KeyChar)) && !(e.KeyChar == (char)Keys.Back);
         }
 
         private void GTextSpekText_TextChanged(object sender, EventArgs e)

@@ -90,16 +90,16 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                 try
                 {
                     conn.Open();
-                    using (var sda = cmd.ExecuteReader())
+                    using (var reader = cmd.ExecuteReader())
                     {
-                        if (!sda.HasRows) return;
+                        if (!reader.HasRows) return;
 
                         var data = new List<ComboBoxHelper>();
-                        while (sda.Read())
+                        while (reader.Read())
                         {
                             data.Add(new ComboBoxHelper(
-                                sda["nama_jenis"].ToString(),
-                                sda["id_jenis"].ToString()));
+                                reader["nama_jenis"].ToString(),
+                                reader["id_jenis"].ToString()));
                         }
 
                         GComboJenis.DataSource = data;
@@ -135,16 +135,16 @@ namespace id.go.torlator.simataruang.Views.DataEntry
             try
             {
                 conn.Open();
-                using (var sda = cmd.ExecuteReader())
+                using (var reader = cmd.ExecuteReader())
                 {
-                    if (!sda.HasRows) return;
+                    if (!reader.HasRows) return;
 
                     var data = new List<ComboBoxHelper>();
-                    while (sda.Read())
+                    while (reader.Read())
                     {
                         data.Add(new ComboBoxHelper(
-                            sda["nama_infra"].ToString(),
-                            sda["id_infra"].ToString()));
+                            reader["nama_infra"].ToString(),
+                            reader["id_infra"].ToString()));
                     }
 
                     GComboInfra.DataSource = data;
@@ -175,15 +175,15 @@ namespace id.go.torlator.simataruang.Views.DataEntry
                     try
                     {
                         conn.Open();
-                        using (var sda = cmd.ExecuteReader())
+                        using (var reader = cmd.ExecuteReader())
                         {
-                            if (!sda.HasRows) return;
+                            if (!reader.HasRows) return;
 
                             var data = new List<ComboBoxHelper>();
-                            while (sda.Read())
+                            while (reader.Read())
                             {
-                                data.Add(new ComboBoxHelper(sda["nama_lengkap"].ToString(),
-                                                            sda["id_user"].ToString()));
+                                data.Add(new ComboBoxHelper(reader["nama_lengkap"].ToString(),
+                                                            reader["id_user"].ToString()));
                             }
 
                             GComboSurveyor.DataSource = data;

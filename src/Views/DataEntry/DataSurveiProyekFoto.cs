@@ -326,13 +326,13 @@ public class DataSurveiProyekFoto : Form
             // Temporary folder.
             if (!Directory.Exists(_tempFolder))
                 Directory.CreateDirectory(_tempFolder);
-            string FileName = Path.Combine(_tempFolder, DataGridHelper.GetCellValue<string>(DataGGC, "foto_survei"));
+            string filePath = Path.Combine(_tempFolder, DataGridHelper.GetCellValue<string>(DataGGC, "foto_survei"));
 
             // Download dari Rest API.
             byte[] fileByte = await _restHelper.DownloadSurveiFile("proyek", ProyekId, SurveiId, DataGridHelper.GetCellValue<string>(DataGGC, "foto_survei"));
 
             // Simpan ke temporary folder dengan nama foto_survei.
-            if (!_fileHelper.BytesToFile(fileByte, FileName))
+            if (!_fileHelper.BytesToFile(fileByte, filePath))
             {
                 _notifHelper.MsgBoxWarning("Gagal download file foto.", "");
                 return;
@@ -343,7 +343,7 @@ public class DataSurveiProyekFoto : Form
             {
                 PhotoViewer360 viewer = new()
                 {
-                    FileName = FileName,
+                    FileName = filePath,
                     TitleH1 = LabelNama.Text,
                     TitleH2 = string.IsNullOrEmpty(DataGridHelper.GetCellValue<string>(DataGGC, "Keterangan")) ? "-" : DataGridHelper.GetCellValue<string>(DataGGC, "Keterangan"),
                 };
@@ -351,7 +351,7 @@ public class DataSurveiProyekFoto : Form
             }
             else
             {
-                Process.Start(FileName);
+                Process.Start(filePath);
             }
         }
     }
